@@ -1,0 +1,11 @@
+namespace FenvoVel
+{
+    public class VL2088DDev : ZentaNiaDev
+    {
+        public VL2088DDev()
+            : base()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace FenvoVel
+{
+    public class VL248Dev : ZentaNiaDev
+    {
+        public VL248Dev()
+            : base()
+        {
+
+        }
+    }
+}

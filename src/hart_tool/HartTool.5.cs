@@ -1,0 +1,11 @@
+using FenvoVel;
+using DevExpress.XtraEditors;
+using NationalInstruments.UI;
+using static FenvoVel.DevicePub;
+
+namespace hart_tool
+{
+    public partial class HartTool : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}
