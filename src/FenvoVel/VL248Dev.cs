@@ -1,6 +1,6 @@
 namespace FenvoVel
 {
-    public class VL248Dev : ZentaNiaDev
+    public class VL248Dev : ZentaNia_Dev
     {
         public VL248Dev()
             : base()

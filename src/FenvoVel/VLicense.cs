@@ -3,11 +3,44 @@ using System.Linq;
 using System.Text;
 using System.Management;
 using System.Security.Cryptography;
+using Microsoft.Win32;
 
 namespace FenvoVel
 {
     public class VLicense
     {
+        // The registration code the user entered is kept under this key of the current user.
+        private const string REG_KEY = @"Software\hart_tool";
+        private const string REG_VALUE = "RegisterCode";
+
+        /// <summary>
+        /// True only when the stored registration code is the one Generate gives for this
+        /// machine's processor id. An id that could not be read ("") is never authorised.
+        /// </summary>
+        public bool IsAuthorized()
+        {
+            string cpuID = GetCpuID();
+            if (cpuID.Length < 16)
+            {
+                return false;
+            }
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(REG_KEY))
+            {
+                return (key != null) && (Generate(cpuID) == (key.GetValue(REG_VALUE) as string));
+            }
+        }
+
+        /// <summary>
+        /// Stores the registration code the user entered, for IsAuthorized to check.
+        /// </summary>
+        public void Register(string code)
+        {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(REG_KEY))
+            {
+                key.SetValue(REG_VALUE, code);
+            }
+        }
+
         private static string reverseStr(string str)
         {
             char[] charArray = str.ToCharArray();

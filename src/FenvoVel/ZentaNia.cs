@@ -1,25 +1,17 @@
 using System;
 using System.Windows.Forms;
-using CSkin;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors;
 using NPOI.HSSF.UserModel;
 using NPOI.HPSF;
 using NPOI.HSSF.Util;
 using NPOI.XSSF.UserModel;
 using NPOI.SS.UserModel;
-using NationalInstruments.UI;
 using Newtonsoft.Json.Linq;
 using System.Management;
-using NationalInstruments;
-using NationalInstruments.UI.WindowsForms;
-using Communication_SpecialApplications_DemoGUI.Logging_Configuration;
 using System.Resources;
 using Newtonsoft;
+using Array = System.Array;
 namespace FenvoVel
 {
     public class VL131_Dev : ZentaNia_Dev

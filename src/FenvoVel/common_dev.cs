@@ -1,6 +1,4 @@
 using System;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using FenvoVel;
-using FenvoVel.DevicePub;
+using static FenvoVel.DevicePub;
 namespace hart_tool
 {
     public partial class Collect : DevExpress.XtraEditors.XtraForm

@@ -5,9 +5,6 @@ using System.Collections.Generic;
 
 using Microsoft.Win32;
 
-using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
-using DevExpress.Utils;
 
 
 using FenvoVel;
@@ -81,9 +78,9 @@ namespace hart_tool
                     // stored as 0 rather than rejected. Both columns are entered in the current PV
                     // unit and converted to Pa before storage in row 1 of the calibration tables.
                     float.TryParse(preTxtBox[index].Text, out fValue);
-                    Calib.userCalibP.press[1, index] = Common_Dev.HartUnitConvert(fValue, (Common_Dev.HartUnit)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
+                    Calib.userCalibP.press[1, index] = Common_Dev.HartUnitConvert(fValue, (int)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
                     float.TryParse(actualTxtBox[index].Text, out fValue);
-                    Calib.userCalibP.collect[1, index] = Common_Dev.HartUnitConvert(fValue, (Common_Dev.HartUnit)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
+                    Calib.userCalibP.collect[1, index] = Common_Dev.HartUnitConvert(fValue, (int)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
                 }
                 // The tabs and toolbar are disabled for the duration of the serial exchange; every
                 // exit path below must re-enable both, or the form stays locked.
@@ -505,16 +502,16 @@ namespace hart_tool
             // from the current [0] edit. Switching units back and forth therefore does not
             // accumulate conversion error, but it also discards any unsaved edit the user had
             // typed into these four fields.
-            fURL = Common_Dev.URL[0] = Common_Dev.HartUnitConvert(Common_Dev.URL[1], (Common_Dev.HartUnit)Common_Dev.pvUnit[1], (Common_Dev.HartUnit)Common_Dev.pvUnit[0]);
+            fURL = Common_Dev.URL[0] = Common_Dev.HartUnitConvert(Common_Dev.URL[1], (int)Common_Dev.pvUnit[1], (int)Common_Dev.pvUnit[0]);
             setting_URL.Text = Common_Dev.URL[0].ToString("F3");
 
-            fLRL = Common_Dev.LRL[0] = Common_Dev.HartUnitConvert(Common_Dev.LRL[1], (Common_Dev.HartUnit)Common_Dev.pvUnit[1], (Common_Dev.HartUnit)Common_Dev.pvUnit[0]);
+            fLRL = Common_Dev.LRL[0] = Common_Dev.HartUnitConvert(Common_Dev.LRL[1], (int)Common_Dev.pvUnit[1], (int)Common_Dev.pvUnit[0]);
             setting_LRL.Text = Common_Dev.LRL[0].ToString("F3");
 
-            fURV = Common_Dev.URV[0] = Common_Dev.HartUnitConvert(Common_Dev.URV[1], (Common_Dev.HartUnit)Common_Dev.pvUnit[1], (Common_Dev.HartUnit)Common_Dev.pvUnit[0]);
+            fURV = Common_Dev.URV[0] = Common_Dev.HartUnitConvert(Common_Dev.URV[1], (int)Common_Dev.pvUnit[1], (int)Common_Dev.pvUnit[0]);
             setting_URV.Text = Common_Dev.URV[0].ToString("F3");
 
-            fLRV = Common_Dev.LRV[0] = Common_Dev.HartUnitConvert(Common_Dev.LRV[1], (Common_Dev.HartUnit)Common_Dev.pvUnit[1], (Common_Dev.HartUnit)Common_Dev.pvUnit[0]);
+            fLRV = Common_Dev.LRV[0] = Common_Dev.HartUnitConvert(Common_Dev.LRV[1], (int)Common_Dev.pvUnit[1], (int)Common_Dev.pvUnit[0]);
             setting_LRV.Text = Common_Dev.LRV[0].ToString("F3");
 
             setting_unit_UpdateColor();

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CCWin;
 using FenvoVel;
-using DevExpress.XtraEditors;
 
 namespace hart_tool
 {

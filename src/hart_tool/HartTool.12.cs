@@ -436,7 +436,6 @@ namespace hart_tool
             this.serialPortHart.BaudRate = 1200;
             this.serialPortHart.DtrEnable = true;
             this.serialPortHart.Parity = System.IO.Ports.Parity.Odd;
-            this.serialPortHart.ParityReplace = 70;
             this.serialPortHart.ReadBufferSize = 1024;
             this.serialPortHart.WriteBufferSize = 1024;
             this.serialPortHart.WriteTimeout = 5000;

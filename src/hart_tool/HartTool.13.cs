@@ -11,7 +11,6 @@ using System.Resources;
 using System.Windows.Forms;
 using Microsoft.Win32.SafeHandles;
 
-using DevExpress.XtraEditors;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 

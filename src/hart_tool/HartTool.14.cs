@@ -11,14 +11,8 @@ using hart_tool.Properties;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using NPOI.HSSF.UserModel;
-using hart8090;
-using hart_sy;
-using hart_msg;
-using device_privolin;
-using device_zentania;
 
 using CCWin;
-using DevExpress.XtraEditors;
 
 namespace hart_tool
 {

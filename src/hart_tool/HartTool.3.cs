@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.Skins;
-using DevExpress.Utils;
 using DevExpress.XtraEditors;
 
 using FenvoVel;

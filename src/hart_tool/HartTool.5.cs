@@ -1,5 +1,4 @@
 using FenvoVel;
-using DevExpress.XtraEditors;
 using NationalInstruments.UI;
 using static FenvoVel.DevicePub;
 

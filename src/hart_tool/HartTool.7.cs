@@ -1,6 +1,4 @@
 using CCWin.SkinControl;
-using DevExpress.Utils.Menu;
-using DevExpress.XtraEditors;
 using System;
 using System.Data;
 using System.Windows.Forms;

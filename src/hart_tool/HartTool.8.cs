@@ -121,12 +121,12 @@ namespace hart_tool
                     if (Common_Dev.devTypeID == DevicePub.DeviceType.VL3051T || Common_Dev.devTypeID == DevicePub.DeviceType.VL2088HT)
                     {
                         Calib.userCalibP.press[0, i] =
-                            Common_Dev.HartUnitConvert(tmp, (Common_Dev.HartUnit)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_degC);
+                            Common_Dev.HartUnitConvert(tmp, (int)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_degC);
                     }
                     else
                     {
                         Calib.userCalibP.press[0, i] =
-                            Common_Dev.HartUnitConvert(tmp, (Common_Dev.HartUnit)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
+                            Common_Dev.HartUnitConvert(tmp, (int)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
                     }
 
                     // The same tmp is reused; a failed parse here writes 0 rather than the
@@ -135,12 +135,12 @@ namespace hart_tool
                     if (Common_Dev.devTypeID == DevicePub.DeviceType.VL3051T || Common_Dev.devTypeID == DevicePub.DeviceType.VL2088HT)
                     {
                         Calib.userCalibP.collect[0, i] =
-                            Common_Dev.HartUnitConvert(tmp, (Common_Dev.HartUnit)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_degC);
+                            Common_Dev.HartUnitConvert(tmp, (int)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_degC);
                     }
                     else
                     {
                         Calib.userCalibP.collect[0, i] =
-                            Common_Dev.HartUnitConvert(tmp, (Common_Dev.HartUnit)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
+                            Common_Dev.HartUnitConvert(tmp, (int)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
                     }
                 }
 

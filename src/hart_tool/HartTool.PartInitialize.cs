@@ -1,8 +1,4 @@
 namespace hart_tool {
-    using DevExpress.LookAndFeel;
-    using DevExpress.Skins;
-    using DevExpress.UserSkins;
-    using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using Microsoft.Win32;
     using Newtonsoft.Json.Linq;

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Globalization;
 using FenvoVel;
-using DevExpress;
-using DevExpress.XtraEditors;
 using CCWin.SkinControl;
 using System.Drawing;
 
@@ -12,7 +10,99 @@ namespace hart_tool
 {
     public partial class HartTool : DevExpress.XtraEditors.XtraForm
     {
+        // Every HartCmdNNN goes through this wrapper of the designer's serialPortHart.
+        private Uart mHartUart;
+        // The licence: only an authorised registration may edit the long address, serial numbers,
+        // URL/LRL, the run-data reset and the factory ID.
+        private VLicense mRegister;
+
+        private DataTable mMeterDataTable;
+        private DataTable mZentaNiaMeterDataTable;
+        private DataTable mDataTableA;
+        private DataTable mDataTableP;
+
+        // The output value fixed from the temperature-compensation and user-calibration AO pages;
+        // non-zero means the device still drives it and leaving the page sets it back to 0.
+        private float mTempCalibFixedAO;
+        private float mUserCalibFixedAO;
+
+        // The VL6100 slave-row code of commands 135 and 136 (10: row 1, press array); the
+        // calibration pages also use it as a progress step.
+        private const int TEST_STEP_END = 10;
+
+        // Set by Setting_Config_Init for a VL3051 of device version 1.
+        private bool bVL3051V1;
+
+        // The page Init methods clear these while they attach pages, so tab events skip reads.
+        private bool bDevInfoInited;
+        private bool bConfigInited;
+        private bool bSettingInited;
+        private bool bUserCalibInited;
+
+        // Set once a page's full read succeeded: the page then redraws from the held values.
+        private bool bCommon_DevInfo_View_Read;
+        private bool bCommon_DevInfo_Base_Read;
+        private bool bCommon_DevInfo_Addr_Read;
+        private bool bCommon_Config_Basic_Read;
+        private bool bCommon_Config_Range_Read;
+        private bool bCommon_Config_ReRange_Read;
+        private bool bZentaNia_DevInfo_View_Read;
+        private bool bZentaNia_DevInfo_Ver_Read;
+        private bool bZentaNia_DevInfo_SN_Read;
+        private bool bZentaNia_DevInfo_Rundata_Read;
+        private bool bZentaNia_Config_Adv_Read;
+        private bool bZentaNia_Config_Pwd_Read;
+        private bool bVL3051V1_Config_Adv_Read;
+        private bool bVL3051T_Config_Adv_Read;
+        private bool bVL2088R_DevInfo_Modbus_Read;
+        private bool bSetting_Config_Read;
+        private bool bUser_CalibP_Read;
+        private bool bUser_CalibP_VL6100_Read;
+        private bool bFactory_Sensor_Read;
+
+        public HartTool()
+        {
+            InitializeComponent();
+
+            mHartUart = new Uart(serialPortHart);
+            mRegister = new VLicense();
+            ZentaNia_TempCalib_P_PreInit();
+        }
+
+        /// <summary>
+        /// Shows the progress of a serial exchange. The exchanges run on the UI thread, so the bar
+        /// is repainted at once; values past the end show a full bar.
+        /// </summary>
+        public void UpdataProgressBar(int value)
+        {
+            hartProgressBar.Value = Math.Min(value, hartProgressBar.Maximum);
+            hartProgressBar.Refresh();
+        }
+
+        /// <summary>
+        /// Lets the UI paint the disabled page and the progress bar before a long exchange.
+        /// </summary>
+        private void Thread_SetHandler(object sender, EventArgs e)
+        {
+            Application.DoEvents();
+        }
+
         #region 设备信息
+
+        /// <summary>
+        /// Detaches all device-info pages; DevInfo_Init attaches again the ones the device has.
+        /// </summary>
+        public void DevInfo_PageReset()
+        {
+            devInfo_addr.Parent = null;
+            devInfo_base.Parent = null;
+            devInfo_modbus.Parent = null;
+            devInfo_view.Parent = null;
+            devInfo_view_zentania.Parent = null;
+            devInfo_ver_zentania.Parent = null;
+            devInfo_sn_zentania.Parent = null;
+            devInfo_rundata_zentania.Parent = null;
+        }
 
         public void DevInfo_Init()
         {

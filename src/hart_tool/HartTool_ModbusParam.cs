@@ -1,7 +1,4 @@
 using CCWin;
-using DevExpress.Data.Extensions;
-using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.BarCode;
 using NPOI.HSSF.UserModel;
 using FenvoVel;
 using System;
@@ -17,9 +14,7 @@ using NPOI.SS.Util;
 using NPOI.XSSF.Util;
 using NPOI.OpenXmlFormats.Dml;
 using NPOI.SS.UserModel;
-using DevExpress.XtraGrid.Columns;
 using static FenvoVel.DevicePub;
-using DevExpress.XtraSpellChecker.Parser;
 
 namespace hart_tool
 {

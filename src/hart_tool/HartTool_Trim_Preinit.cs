@@ -1,7 +1,4 @@
 using CCWin;
-using DevExpress.Data.Extensions;
-using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting.BarCode;
 using NPOI.HSSF.UserModel;
 using System.Windows.Forms;
 using System.Management;
@@ -14,7 +11,6 @@ using NPOI.SS.Util;
 using NPOI.XSSF.Util;
 using NPOI.OpenXmlFormats.Dml;
 using NPOI.SS.UserModel;
-using DevExpress.XtraGrid.Columns;
 
 namespace hart_tool
 {
