@@ -62,6 +62,11 @@ namespace hart_tool
                 this.BeginInvoke(new UpdateValuesDelegate(UpdateValues), value1, value2, strmV);
                 return;
             }
+            // An update queued just before the dialog closed arrives after it was disposed.
+            if (this.IsDisposed)
+            {
+                return;
+            }
             this.mCollectNum++;
             this.collect_num.Text = mCollectNum.ToString();
             this.collect_value1.Text = value1;
@@ -133,22 +138,27 @@ namespace hart_tool
         private void collect_btn_cancel_Click(object sender, EventArgs e)
         {
             // Clearing the loop flag lets the background thread leave after its current read and
-            // sleep; IsBackground keeps it from holding the process open.
+            // sleep; the abort flag cuts that read short. The thread is waited for, so no read is
+            // left running on the port when the caller sends its next command.
             mCollectExit = true;
             FenvoVel.Hart.bAbortCmd = true;
+            mTaskThread.Join();
             bResult = false;
-            this.Dispose();
+            // Closed before it is disposed: a dialog disposed inside its own modal loop leaves
+            // the form that opened it disabled.
             this.Close();
+            this.Dispose();
         }
         private void collect_btn_ok_Click(object sender, EventArgs e)
         {
             mCollectExit = true;
             FenvoVel.Hart.bAbortCmd = true;
+            mTaskThread.Join();
             bResult = true;
             mCollectValue1 = this.collect_value1.Text;
             mCollectValue2 = this.collect_value2.Text;
-            this.Dispose();
             this.Close();
+            this.Dispose();
         }
 
         private void collect_input_CheckedChanged(object sender, EventArgs e)

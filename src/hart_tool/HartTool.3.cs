@@ -362,8 +362,16 @@ namespace hart_tool
                 }
             }
 
+            // For this manufacturer the write sends command 123, which also carries the display,
+            // decimal, filter, density and height settings, so they are read here as well.
             if (bReadOk)
             {
+                if (DevicePub.identifyID == DevicePub.MFR_ZENTANIA ||
+                    Common_Dev.mfrID == DevicePub.MFR_ZENTANIA)
+                {
+                    ZentaNia_Dev.HartCmd122(mHartUart);
+                }
+
                 bCommon_Config_Basic_Read = true;
             }
 
@@ -536,12 +544,21 @@ namespace hart_tool
             }
 
             // The extra read for this manufacturer runs only after the standard reads succeeded,
-            // and its result does not affect the cache flag.
+            // and its result does not affect the cache flag. The range write (command 127) also
+            // sends the cutoff, so it is read too: version 1 has it in its own command 126.
             if (bReadOk)
             {
                 if (DevicePub.identifyID == DevicePub.MFR_ZENTANIA)
                 {
-                    ZentaNia_Dev.HartCmd126(mHartUart);
+                    if (Common_Dev.devTypeID == DevicePub.DeviceType.VL3051 && Common_Dev.devVer == 1)
+                    {
+                        VL3051V1_Dev.HartCmd126(mHartUart);
+                    }
+                    else
+                    {
+                        ZentaNia_Dev.HartCmd126(mHartUart);
+                        ZentaNia_Dev.HartCmd146(mHartUart);
+                    }
                 }
 
                 bCommon_Config_Range_Read = true;

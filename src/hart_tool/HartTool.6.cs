@@ -445,7 +445,8 @@ namespace hart_tool {
 		string[] mfrTbSetName = new string[] {
 			"mfrCalib_a_btnSet1", "mfrCalib_a_btnSet2", "mfrCalib_a_btnSet3", "mfrCalib_a_btnSet4", "mfrCalib_a_btnSet5",
 			"mfrCalib_a_btnSet6", "mfrCalib_a_btnSet7", "mfrCalib_a_btnSet8", "mfrCalib_a_btnSet9",
-			"mfrCalib_a_btnSet10", "mfrCalib_a_btnSet11", "mfrCalib_a_btnSet12", "mfrCalib_a_btnSet13", "mfrCalib_a_btnSet14", "mfrCalib_a_btnSet15"
+			"mfrCalib_a_btnSet10", "mfrCalib_a_btnSet11", "mfrCalib_a_btnSet12", "mfrCalib_a_btnSet13", "mfrCalib_a_btnSet14", "mfrCalib_a_btnSet15",
+			"mfrCalib_a_btnSet16", "mfrCalib_a_btnSet17", "mfrCalib_a_btnSet18", "mfrCalib_a_btnSet19", "mfrCalib_a_btnSet20"
 		};
 		SkinControl.SkinWaterTextBox[] mfrTbSetBox = new SkinControl.SkinWaterTextBox[] {
 			mfrCalib_a_A1, mfrCalib_a_A2, mfrCalib_a_A3, mfrCalib_a_A4, mfrCalib_a_A5, 

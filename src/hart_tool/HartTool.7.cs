@@ -214,14 +214,14 @@ namespace hart_tool
                 dr = mDataTableA.Rows[i];
                 if (!float.TryParse(dr["calibTemp"].ToString(), out Calib.TempCompA.setTemp[i]))
                 {
-                    mfrCalib_a_dataGrid.CurrentCell = mfrCalib_a_dataGrid[2, i];
-                    MessageBox.Show(strTable + "[3]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"), MultiLanguage.GetLanguageStr("DLG_TIP"));
+                    mfrCalib_a_dataGrid.CurrentCell = mfrCalib_a_dataGrid[1, i];
+                    MessageBox.Show(strTable + "[2]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"), MultiLanguage.GetLanguageStr("DLG_TIP"));
                     return;
                 }
                 if (!float.TryParse(dr["boardTemp"].ToString(), out Calib.TempCompA.chipTemp[i]))
                 {
-                    mfrCalib_a_dataGrid.CurrentCell = mfrCalib_a_dataGrid[3, i];
-                    MessageBox.Show(strTable + "[4]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"), MultiLanguage.GetLanguageStr("DLG_TIP"));
+                    mfrCalib_a_dataGrid.CurrentCell = mfrCalib_a_dataGrid[2, i];
+                    MessageBox.Show(strTable + "[3]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"), MultiLanguage.GetLanguageStr("DLG_TIP"));
                     return;
                 }
                 // setVal comes from the shared A text boxes, not from the grid, so it is parsed
@@ -236,12 +236,12 @@ namespace hart_tool
                         return;
                     }
 
-                    // Grid columns 0 to 3 come before the A columns, so point j sits in grid
-                    // column j + 4. The message shows a 1-based column, j + 5.
+                    // Grid columns 0 to 2 come before the A columns, so point j sits in grid
+                    // column j + 3. The message shows a 1-based column, j + 4.
                     if (!float.TryParse(dr["A" + (j + 1).ToString()].ToString(), out Calib.TempCompA.realVal[i, j]))
                     {
-                        mfrCalib_a_dataGrid.CurrentCell = mfrCalib_a_dataGrid[j + 4, i];
-                        MessageBox.Show(strTable + "[" + (j + 1 + 4).ToString() + "]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"), MultiLanguage.GetLanguageStr("DLG_TIP"));
+                        mfrCalib_a_dataGrid.CurrentCell = mfrCalib_a_dataGrid[j + 3, i];
+                        MessageBox.Show(strTable + "[" + (j + 1 + 3).ToString() + "]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"), MultiLanguage.GetLanguageStr("DLG_TIP"));
                         return;
                     }
                 }

@@ -358,6 +358,9 @@ namespace hart_tool
                 case "tabPage_tempCalib":
                     tabControlTempCalib_Deselected(sender, e);
                     break;
+                case "tabPage_fastCalib":
+                    ZentaNia_TempCalib_A_Stop();
+                    break;
                 case "tabPage_userCalib":
                     tabControlUserCalib_Deselected(sender, e);
                     break;
@@ -424,31 +427,6 @@ namespace hart_tool
             {
                 ZentaNia_TempCalib_A_Stop();
             }
-        }
-
-        #endregion
-
-        #region 克隆 (for the factory helper to move into HartTool.Factory.cs and fill)
-
-        // Each returns false when it failed, after telling the user why.
-        private bool Clone_ReadFromDevice()
-        {
-            return false;
-        }
-
-        private bool Clone_WriteToDevice()
-        {
-            return false;
-        }
-
-        private bool Clone_SaveFile(string path)
-        {
-            return false;
-        }
-
-        private bool Clone_LoadFile(string path)
-        {
-            return false;
         }
 
         #endregion

@@ -64,6 +64,7 @@ namespace hart_tool
         {
             InitializeComponent();
 
+            devInfo_base_date.ValueChanged += new EventHandler(devInfo_base_date_ValueChanged);
             mHartUart = new Uart(serialPortHart);
             mRegister = new VLicense();
             ZentaNia_TempCalib_P_PreInit();
@@ -451,6 +452,11 @@ namespace hart_tool
             Common_Dev.writeProtect[0] = (byte)devInfo_base_WriteProtect.SelectedIndex;
 
             devInfo_base_WriteProtect_UpdateColor();
+        }
+
+        private void devInfo_base_date_ValueChanged(object sender, EventArgs e)
+        {
+            Common_Dev.date[0] = devInfo_base_date.Value.ToString("yyyy-MM-dd");
         }
 
         private void devInfo_base_tag_UpdateColor()

@@ -118,7 +118,7 @@ namespace hart_tool
                 MessageBox.Show(FenvoVel.DevicePub.respErrString, FenvoVel.MultiLanguage.GetLanguageStr("DLG_TIP"));
             }
 
-            ZentaNia_Config_Adv_Update();
+            VL3051V1_Config_Adv_Update();
             UpdataProgressBar(100);
 
             skinTabCtrl.Enabled = true;

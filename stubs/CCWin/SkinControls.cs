@@ -156,6 +156,12 @@ namespace CCWin.SkinControl
 
     public class SkinToolStrip : ToolStrip
     {
+        // The system renderer paints the strip in its BackColor, behind the items' own colours.
+        public SkinToolStrip()
+        {
+            RenderMode = ToolStripRenderMode.System;
+        }
+
         public Color Arrow { get; set; }
         public Color Back { get; set; }
         public Color Base { get; set; }

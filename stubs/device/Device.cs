@@ -78,7 +78,7 @@ namespace Device
             { 245, "| maxt mint maxp minp runtime" }, { 246, "|" }, { 247, "raw* | raw" }, { 249, "|" },
         };
 
-        // Per-model changes on top of those; null removes a command (answered with code 64).
+        // Per-model changes on top of those (hook included); null removes a command (code 64).
         private static readonly Dictionary<string, Dictionary<int, string>> ByModel = new Dictionary<string, Dictionary<int, string>>
         {
             { "VL131", new Dictionary<int, string> { { 132, null }, { 133, null }, { 190, "tact |" }, { 192, "| tcoef" }, { 193, "tcoef |" } } },
@@ -157,6 +157,10 @@ namespace Device
             {
                 foreach (var kv in extra)
                 {
+                    if (spec.ContainsKey(kv.Key))
+                    {
+                        Hooks.Remove(kv.Key);   //a model's own command replaces the common one
+                    }
                     if (kv.Value == null)
                     {
                         spec.Remove(kv.Key);
@@ -173,7 +177,7 @@ namespace Device
             return 0;
         }
 
-        // Identity: what cmd 0 reports and the addresses; kept by a restore of defaults.
+        // Identity (what cmd 0 reports, the addresses) and the run-time counter: kept by a restore of defaults.
         private static void Identity()
         {
             byte[] m = Models[model];
@@ -189,6 +193,7 @@ namespace Device
             Set("loop", 1, 1);
             Set("stype", 1, 1);
             Set("ble", 0, 1);
+            Set("runbase", 52000, 4);   //minutes run before this start
             foreach (var c in new[] { "x254:254", "npre:5", "flags:0", "maxvar:3", "cfgcnt:0:2", "xstat:0", "z1:0", "z2:0:2", "profile:1", "x250:250" })
             {
                 string[] p = c.Split(':');
@@ -250,8 +255,6 @@ namespace Device
             Set("maxad", 0, 4);
             Set("refmv", 2500, 4);
             Set("dac", 0x8000, 2);
-            Set("runbase", 52000, 4);
-            runStart = DateTime.Now;
             // user trims: 5 pressure points (press and collected) per row, 5 AO points
             reg["p1350"] = reg["p1351"] = reg["p13510"] = reg["p13511"] = Floats(0, 25, 50, 75, 100);
             reg["a1550"] = reg["a1551"] = Floats(4, 8, 12, 16, 20);

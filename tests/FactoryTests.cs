@@ -1,0 +1,275 @@
+// The factory pages (display, DAC, sensor, self-check, VL131 temperature, commands, upgrade), the
+// clone page and the test page, driven through the form against the device stand-in.
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using FenvoVel;
+using Xunit;
+
+public class FactoryTests
+{
+    private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+    private static readonly string Tip = MultiLanguage.GetLanguageStr("ERR_NO_VALIDE_DATA");
+    private static readonly string Done = MultiLanguage.GetLanguageStr("DLG_OP_COMPLETED");
+
+    private static string Text(FormHarness h, string control)
+    {
+        string text = null;
+        h.Run(() => text = h.Get<Control>(control).Text);
+        return text;
+    }
+
+    private static void Type(FormHarness h, string control, string text)
+    {
+        h.Run(() => h.Get<Control>(control).Text = text);
+    }
+
+    private static void Select(FormHarness h, string box, int index)
+    {
+        h.Run(() => h.Get<ComboBox>(box).SelectedIndex = index);
+    }
+
+    // Runs a library command on the form's own line, to see what the device holds.
+    private static void Check(FormHarness h, DevicePub.HartCmdRead cmd)
+    {
+        Uart uart = h.Get<Uart>("mHartUart");
+        h.Run(() => Assert.True(cmd(uart)));
+    }
+
+    // Answers Mono's file dialog as a user typing the path and pressing Open or Save.
+    private static Func<Form, bool> FileAnswer(string path)
+    {
+        return dialog =>
+        {
+            FieldInfo owner = dialog.GetType().GetField("owner", Any);
+            FileDialog fd = owner == null ? null : owner.GetValue(dialog) as FileDialog;
+            if (fd == null)
+            {
+                return false;
+            }
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(fd)).Text = path;
+            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(fd, new object[] { null, EventArgs.Empty });
+            return true;
+        };
+    }
+
+    [Fact]
+    public void DisplayPageWritesTheLcdAndWelcomeSettings()
+    {
+        using (FormHarness h = new FormHarness("VL3051"))
+        {
+            h.Enter("tabPage_factory");
+            Assert.Empty(h.Click("factory_display_btnReadLcd"));
+            Assert.Empty(h.Click("factory_display_btnRdWelcome"));
+            Assert.Equal("WELCOME", Text(h, "factory_display_welcomeStr"));
+
+            Select(h, "factory_display_LcdCode", 3);
+            Select(h, "factory_display_LogoEn", 0);
+            Type(h, "factory_display_welcomeStr", "hello");
+            Assert.Equal(Color.Yellow, h.Get<Control>("factory_display_LcdCode").BackColor);
+            Assert.Empty(h.Click("factory_display_btnWriteLcd"));
+            Assert.Empty(h.Click("factory_display_btnWrWelcome"));
+
+            Check(h, ZentaNia_Dev.HartCmd240);
+            Check(h, ZentaNia_Dev.HartCmd182);
+            Assert.Equal(new byte[] { 3, 0 }, new[] { ZentaNia_Dev.lcdType[0], ZentaNia_Dev.logoEn[0] });
+            Assert.Equal("HELLO", ZentaNia_Dev.welcomeStr[0]);
+            Assert.Empty(h.Click("factory_display_btnReadLcd"));
+            Assert.NotEqual(Color.Yellow, h.Get<Control>("factory_display_LcdCode").BackColor);
+        }
+    }
+
+    [Fact]
+    public void DacPageWritesTheValueOrRestoresDefaultsAndAnEmptyFieldDoesNothing()
+    {
+        using (FormHarness h = new FormHarness("VL3051"))
+        {
+            h.Enter("tabPage_factory");
+            h.Enter("factory_dac");
+            Assert.Empty(h.Click("factory_dac_btnWrite"));
+            Assert.Empty(h.Click("factory_dac_btnRead"));
+            Assert.Equal("32768", Text(h, "factory_dac_fixed"));
+
+            Type(h, "factory_dac_fixed", "1234");
+            Assert.Empty(h.Click("factory_dac_btnWrite"));
+            Assert.Empty(h.Click("factory_dac_btnRead"));
+            Assert.Equal("1234", Text(h, "factory_dac_fixed"));
+
+            Type(h, "factory_dac_fixed", "root4567");
+            Assert.Equal(2, h.Click("factory_dac_btnWrite", DialogResult.Yes).Count);
+            Assert.Equal(39, Hart.mHartFrame.command);
+            Assert.Empty(h.Click("factory_dac_btnRead"));
+            Assert.Equal("32768", Text(h, "factory_dac_fixed"));
+        }
+    }
+
+    [Theory]
+    [InlineData("VL3051", 120)]
+    [InlineData("V1", 140)]
+    public void SensorPageWritesTheSensorType(string model, int readCmd)
+    {
+        using (FormHarness h = new FormHarness(model))
+        {
+            h.Enter("tabPage_factory");
+            Assert.Empty(h.Enter("factory_sensor"));
+            Assert.Equal(1, h.Get<ComboBox>("factory_sensor_type").SelectedIndex);
+
+            Select(h, "factory_sensor_type", 2);
+            Assert.Equal(Color.Yellow, h.Get<Control>("factory_sensor_type").BackColor);
+            Assert.Empty(h.Click("factory_sensor_btnWrite"));
+            Assert.Empty(h.Click("factory_sensor_btnRead"));
+            Assert.Equal(readCmd, Hart.mHartFrame.command);
+            Assert.Equal(2, h.Get<ComboBox>("factory_sensor_type").SelectedIndex);
+            Assert.NotEqual(Color.Yellow, h.Get<Control>("factory_sensor_type").BackColor);
+        }
+    }
+
+    [Theory]
+    [InlineData("VL3051")]
+    [InlineData("VL6100")]
+    public void SelfCheckShowsTheDeviceStatus(string model)
+    {
+        using (FormHarness h = new FormHarness(model))
+        {
+            h.Enter("tabPage_factory");
+            h.Enter("factory_selfcheck");
+            Assert.Empty(h.Click("factory_selfcheck_btnStart"));
+            Assert.Equal(48, Hart.mHartFrame.command);
+            Assert.Equal(MultiLanguage.GetLanguageStr("SELF_CHECK_OK"), Text(h, "factory_selfcheck_comm"));
+            Assert.Equal(MultiLanguage.GetLanguageStr("SELF_CHECK_CALIB"), Text(h, "factory_selfcheck_usercalibP"));
+        }
+    }
+
+    [Fact]
+    public void Vl131TemperaturePageFallsBackToTheOlderCommands()
+    {
+        using (FormHarness h = new FormHarness("VL131"))
+        {
+            h.Enter("tabPage_factory");
+            h.Enter("factory_temp");
+            Type(h, "factory_temp_actual", "30");
+            Assert.Empty(h.Click("factory_temp_btnWrite"));
+            Assert.Equal(190, Hart.mHartFrame.command);
+
+            Type(h, "factory_temp_coeff", "1.5");
+            Assert.Empty(h.Click("factory_temp_btnWriteCoeff"));
+            Assert.Empty(h.Click("factory_temp_btnReadCoeff"));
+            Assert.Equal(192, Hart.mHartFrame.command);
+            Assert.Equal(1.5, double.Parse(Text(h, "factory_temp_coeff"), CultureInfo.InvariantCulture));
+        }
+    }
+
+    [Fact]
+    public void CommandPageSendsRawFramesCountsThemAndKeepsTheIdsLocked()
+    {
+        string firmware = Path.GetTempFileName();
+        File.WriteAllBytes(firmware, new byte[1000]);
+        using (FormHarness h = new FormHarness("VL3051"))
+        {
+            h.Enter("tabPage_factory");
+            h.Enter("factory_cmd");
+            Assert.False(h.Get<Control>("factory_cmd_ID").Visible);
+            Assert.Empty(h.Click("factory_cmd_btnSend"));
+            Type(h, "factory_cmd_senddata", "0G");
+            Assert.Equal(new[] { Tip }, h.Click("factory_cmd_btnSend"));
+            Type(h, "factory_cmd_senddata", "01 a2 FF");
+            Assert.Empty(h.Click("factory_cmd_btnSend"));
+            Assert.Equal(247, Hart.mHartFrame.command);
+            Assert.Equal("01 A2 FF", Text(h, "factory_cmd_recvdata"));
+            h.Click("factory_cmd_btnGet");
+            Assert.Equal("1 1", Text(h, "factory_cmd_sendTotal") + " " + Text(h, "factory_cmd_recvTotal"));
+            h.Click("factory_cmd_btnReset");
+            Assert.Equal("0", Text(h, "factory_cmd_sendTotal"));
+
+            // Unauthorised, the hidden ID buttons send nothing.
+            Assert.Equal(new[] { MultiLanguage.GetLanguageStr("ERR_AUTH_FAILED") }, h.Click("factory_cmd_btnWriteID"));
+            Assert.Equal(247, Hart.mHartFrame.command);
+
+            // Upgrade: the file is shown; the library has no command to send it.
+            h.Enter("factory_upgrade");
+            h.Dialog = FileAnswer(firmware);
+            Assert.Empty(h.Click("factory_upgrade_btnSelect"));
+            Assert.Equal(firmware, Text(h, "factory_upgrade_softPath"));
+            Assert.Contains("1000", Text(h, "factory_upgrade_fileSize"));
+        }
+        File.Delete(firmware);
+    }
+
+    [Fact]
+    public void FixedPressureHoldsThePvUntilCancelled()
+    {
+        using (FormHarness h = new FormHarness("VL3051"))
+        {
+            h.Enter("tabPage_factory");
+            h.Enter("factory_cmd");
+            Type(h, "factory_cmd_fixedPress", "12.5");
+            Assert.Empty(h.Click("factory_cmd_btnWritePress"));
+            Check(h, Common_Dev.HartCmd1);
+            Assert.Equal(12.5f, Common_Dev.PV);
+
+            Assert.Empty(h.Click("factory_cmd_btnCancelPress"));
+            Check(h, Common_Dev.HartCmd1);
+            Assert.InRange(Common_Dev.PV, 39.5, 40.5);
+        }
+    }
+
+    [Fact]
+    public void CloneReadsSavesLoadsAndWritesTheParametersToAnotherDevice()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "clone" + Guid.NewGuid().ToString("N") + ".txt");
+        using (FormHarness h = new FormHarness("VL3051"))
+        {
+            h.Enter("tabPage_clone");
+            Assert.Empty(h.Click("clone_btnReadParamsFromDev"));
+            h.Dialog = FileAnswer(file);
+            Assert.Equal(new[] { Done }, h.Click("clone_btnWriteParamsToFile"));
+        }
+        string[] rows = File.ReadAllLines(file);
+        Assert.Contains(MultiLanguage.GetLanguageStr("VIEW_TAG") + "\ttag\tPT-101", rows);
+        File.WriteAllLines(file, Array.ConvertAll(rows, row => row.Replace("\tPT-101", "\tCLONED").Replace("\tdamp\t0.5", "\tdamp\t2.5")));
+
+        using (FormHarness h = new FormHarness("VL6100"))
+        {
+            h.Enter("tabPage_clone");
+            h.Dialog = FileAnswer(file);
+            Assert.Empty(h.Click("clone_btnReadParamsFromFile"));
+            Assert.Equal(new[] { Done }, h.Click("clone_btnWriteParamsToDev"));
+            Check(h, Common_Dev.HartCmd13);
+            Check(h, Common_Dev.HartCmd15);
+            Assert.Equal("CLONED", Common_Dev.tag[0].Trim());
+            Assert.Equal(2.5f, Common_Dev.damp[0]);
+
+            // A value that is no number is refused before anything is written.
+            File.WriteAllLines(file, Array.ConvertAll(rows, row => row.Replace("\tdamp\t0.5", "\tdamp\tx")));
+            Assert.Empty(h.Click("clone_btnReadParamsFromFile"));
+            Assert.Equal(new[] { Tip }, h.Click("clone_btnWriteParamsToDev"));
+            Check(h, Common_Dev.HartCmd13);
+            Assert.Equal("CLONED", Common_Dev.tag[0].Trim());
+        }
+        File.Delete(file);
+    }
+
+    [Fact]
+    public void TestRunWritesBoardSnAndLcdTypeAndReadsTheSignals()
+    {
+        using (FormHarness h = new FormHarness("VL3051"))
+        {
+            h.Enter("tabPage_test");
+            Select(h, "test_lcdType", 2);
+            Assert.Equal(new[] { Tip }, h.Click("test_btnStart"));
+
+            Type(h, "test_boardSN", "B0009");
+            Assert.Empty(h.Click("test_btnStart"));
+            Assert.Equal("B0010", Text(h, "test_boardSN"));
+            Check(h, ZentaNia_Dev.HartCmd130);
+            Check(h, ZentaNia_Dev.HartCmd240);
+            Assert.Equal("B0009", ZentaNia_Dev.boardSN[0]);
+            Assert.Equal(2, ZentaNia_Dev.lcdType[0]);
+            // The stand-in's bridge gives 20 mV at 100 kPa and the pressure is about 40 kPa.
+            Assert.InRange(double.Parse(Text(h, "test_PmV2"), CultureInfo.InvariantCulture), 7.8, 8.2);
+        }
+    }
+}
