@@ -16,29 +16,6 @@ public class CalibTests
     private static readonly string TableDone = MultiLanguage.GetLanguageStr("TEMP_COMP_DLG_CALIB_SUCCESS");
     private static readonly string UserDone = MultiLanguage.GetLanguageStr("LINE_DLG_CALIB_SUCCESS");
 
-    private static void Type(FormHarness h, params string[] boxAndText)
-    {
-        h.Run(() =>
-        {
-            for (int i = 0; i < boxAndText.Length; i += 2)
-            {
-                h.Get<Control>(boxAndText[i]).Text = boxAndText[i + 1];
-            }
-        });
-    }
-
-    private static float Num(FormHarness h, string box)
-    {
-        string text = null;
-        h.Run(() => text = h.Get<Control>(box).Text);
-        return float.Parse(text, CultureInfo.InvariantCulture);
-    }
-
-    private static void Select(FormHarness h, string combo, int index)
-    {
-        h.Run(() => h.Get<ComboBox>(combo).SelectedIndex = index);
-    }
-
     private static List<string> CellClick(FormHarness h, string grid, string column, int row)
     {
         DataGridView view = h.Get<DataGridView>(grid);
@@ -49,8 +26,7 @@ public class CalibTests
     // Reads the AO (command 2) on the form's own line.
     private static float Ao(FormHarness h)
     {
-        Uart uart = h.Get<Uart>("mHartUart");
-        h.Run(() => Assert.True(Common_Dev.HartCmd2(uart)));
+        Assert.True(h.Send(Common_Dev.HartCmd2));
         return Common_Dev.AO;
     }
 
@@ -84,8 +60,8 @@ public class CalibTests
             h.Enter("tabPage_tempCalib");
             h.Enter("tempCalib_p_page");
             Assert.Equal(new[] { MultiLanguage.GetLanguageStr("DLG_MSG_CALIB_DELETE_ASK") }, h.Click("mfrCalib_p_btnDelete", DialogResult.Yes));
-            Select(h, "mfrCalib_p_Num", 1);
-            Type(h, "mfrCalib_p_LRV", "0", "mfrCalib_p_URV", "100");
+            h.Set("mfrCalib_p_Num", "1");
+            h.Set("mfrCalib_p_LRV", "0", "mfrCalib_p_URV", "100");
             h.Click("mfrCalib_p_btnAddRow");
             DataTable table = h.Get<DataTable>("mDataTableP");
             List<bool> stopped = Collecting(h);
@@ -104,15 +80,15 @@ public class CalibTests
             // The largest AD, 2000000, leaves room for gain 4 within 23 bits.
             Assert.Empty(h.Click("mfrCalib_p_btnAutoGain"));
             Assert.Equal(new[] { TableDone }, h.Click("mfrCalib_p_btnWrite"));
-            Type(h, "mfrCalib_p_curGain", "");
+            h.Set("mfrCalib_p_curGain", "");
             Assert.Empty(h.Click("mfrCalib_p_btnRead"));
             h.Run(() =>
             {
                 Assert.Equal(1, table.Rows.Count);
                 Assert.Equal(new object[] { "25.0", tad, pad1, "1000000", "2000000" }, new[] { table.Rows[0]["temp"], table.Rows[0]["SensorTAD"], table.Rows[0]["PAD1"], table.Rows[0]["PAD2"], table.Rows[0]["PAD3"] });
             });
-            Assert.Equal(50, Num(h, "mfrCalib_p_P2"));
-            Assert.Equal(4, Num(h, "mfrCalib_p_curGain"));
+            Assert.Equal(50, h.Num("mfrCalib_p_P2"));
+            Assert.Equal(4, h.Num("mfrCalib_p_curGain"));
         }
     }
 
@@ -123,8 +99,8 @@ public class CalibTests
         {
             h.Enter("tabPage_tempCalib");
             h.Enter("tempCalib_a_page");
-            Select(h, "mfrCalib_a_aNum", 18);
-            Type(h, "mfrCalib_a_aLRV", "4", "mfrCalib_a_aURV", "20");
+            h.Set("mfrCalib_a_aNum", "18");
+            h.Set("mfrCalib_a_aLRV", "4", "mfrCalib_a_aURV", "20");
             Assert.Empty(h.Click("mfrCalib_a_btnSet20"));
             Assert.Equal(20f, Ao(h));
 
@@ -166,23 +142,23 @@ public class CalibTests
         using (FormHarness h = new FormHarness("VL3051"))
         {
             h.Enter("tabPage_userCalib");
-            Select(h, "userCalib_num", 0);
-            Type(h, "userCalib_LRV", "0", "userCalib_URV", "100");
+            h.Set("userCalib_num", "0");
+            h.Set("userCalib_LRV", "0", "userCalib_URV", "100");
             h.Click("userCalib_btnAvg");
             h.Click("userCalib_btnClear");
             List<bool> stopped = Collecting(h);
             h.Click("userCalib_btnGet1");
-            float pv1 = Num(h, "userCalib_PV1");
+            float pv1 = h.Num("userCalib_PV1");
             Assert.InRange(pv1, 39.4, 40.6);
             Assert.Equal(new[] { "[2]" + MultiLanguage.GetLanguageStr("LINE_DLG_POINT_EMPTY") }, h.Click("userCalib_btnWrite"));
 
             h.Click("userCalib_btnGet2");
             Assert.Equal(new[] { true, true }, stopped);
             Assert.Equal(new[] { UserDone }, h.Click("userCalib_btnWrite"));
-            Type(h, "userCalib_PV1", "", "userCalib_press2", "");
+            h.Set("userCalib_PV1", "", "userCalib_press2", "");
             Assert.Empty(h.Click("userCalib_btnRead"));
-            Assert.Equal(pv1, Num(h, "userCalib_PV1"), 3);
-            Assert.Equal(100, Num(h, "userCalib_press2"));
+            Assert.Equal(pv1, h.Num("userCalib_PV1"), 3);
+            Assert.Equal(100, h.Num("userCalib_press2"));
         }
     }
 
@@ -194,25 +170,25 @@ public class CalibTests
             h.Enter("tabPage_userCalib");
             foreach (string side in new[] { "M", "S" })
             {
-                Select(h, "userCalib_VL6100" + side + "_num", 0);
-                Type(h, "userCalib_VL6100" + side + "_LRV", "100", "userCalib_VL6100" + side + "_URV", "150");
+                h.Set("userCalib_VL6100" + side + "_num", "0");
+                h.Set("userCalib_VL6100" + side + "_LRV", "100", "userCalib_VL6100" + side + "_URV", "150");
                 h.Click("userCalib_VL6100" + side + "_btnAvg");
             }
             Collecting(h);
             h.Click("userCalib_VL6100_btnGet1");
             h.Click("userCalib_VL6100_btnGet2");
             // High side: about 40 kPa over the 101.325 kPa of the low side.
-            Assert.InRange(Num(h, "userCalib_VL6100M_PV2"), 140.8, 141.9);
-            Assert.InRange(Num(h, "userCalib_VL6100S_PV1"), 101.2, 101.4);
+            Assert.InRange(h.Num("userCalib_VL6100M_PV2"), 140.8, 141.9);
+            Assert.InRange(h.Num("userCalib_VL6100S_PV1"), 101.2, 101.4);
             Assert.Equal(new[] { UserDone }, h.Click("userCalib_VL6100M_btnWrite"));
             Assert.Equal(new[] { UserDone }, h.Click("userCalib_VL6100S_btnWrite"));
 
-            Type(h, "userCalib_VL6100M_PV2", "", "userCalib_VL6100S_PV1", "", "userCalib_VL6100S_press2", "");
+            h.Set("userCalib_VL6100M_PV2", "", "userCalib_VL6100S_PV1", "", "userCalib_VL6100S_press2", "");
             Assert.Empty(h.Click("userCalib_VL6100M_btnRead"));
             Assert.Empty(h.Click("userCalib_VL6100S_btnRead"));
-            Assert.InRange(Num(h, "userCalib_VL6100M_PV2"), 140.8, 141.9);
-            Assert.InRange(Num(h, "userCalib_VL6100S_PV1"), 101.2, 101.4);
-            Assert.Equal(150, Num(h, "userCalib_VL6100S_press2"));
+            Assert.InRange(h.Num("userCalib_VL6100M_PV2"), 140.8, 141.9);
+            Assert.InRange(h.Num("userCalib_VL6100S_PV1"), 101.2, 101.4);
+            Assert.Equal(150, h.Num("userCalib_VL6100S_press2"));
         }
     }
 
@@ -225,13 +201,13 @@ public class CalibTests
             h.Enter("userCalib_a_page");
             Assert.Empty(h.Click("user_calib_a_do3"));
             Assert.Equal(12f, Ao(h));
-            Type(h, "user_calib_a_actual1", "4.01", "user_calib_a_actual2", "8.01", "user_calib_a_actual3", "12.02",
+            h.Set("user_calib_a_actual1", "4.01", "user_calib_a_actual2", "8.01", "user_calib_a_actual3", "12.02",
                 "user_calib_a_actual4", "16.02", "user_calib_a_actual5", "20.03");
             Assert.Equal(new[] { UserDone }, h.Click("user_calib_a_write"));
             Assert.NotEqual(12f, Ao(h));
-            Type(h, "user_calib_a_actual3", "");
+            h.Set("user_calib_a_actual3", "");
             Assert.Empty(h.Click("user_calib_a_read"));
-            Assert.Equal(12.02f, Num(h, "user_calib_a_actual3"));
+            Assert.Equal(12.02f, h.Num("user_calib_a_actual3"));
         }
     }
 
@@ -240,40 +216,39 @@ public class CalibTests
     {
         using (FormHarness h = new FormHarness("VL3051"))
         {
-            Uart uart = h.Get<Uart>("mHartUart");
             h.Enter("tabPage_fastCalib");
             Assert.Empty(h.Click("fastCalib_param_read"));
-            Assert.Equal(100, Num(h, "fastCalib_URV"));
-            Type(h, "fastCalib_URV", "80");
-            Select(h, "fastCalib_dotNum", 3);
+            Assert.Equal(100, h.Num("fastCalib_URV"));
+            h.Set("fastCalib_URV", "80");
+            h.Set("fastCalib_dotNum", "3");
             Assert.Empty(h.Click("fastCalib_param_write"));
-            h.Run(() => Assert.True(ZentaNia_Dev.HartCmd126(uart) && ZentaNia_Dev.HartCmd122(uart)));
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd126, ZentaNia_Dev.HartCmd122));
             Assert.Equal(80, Common_Dev.URV[1]);
             Assert.Equal(3, ZentaNia_Dev.dotNum[1]);
 
             Assert.Equal(new[] { MultiLanguage.GetLanguageStr("DLG_MSG_CALIB_DELETE_ASK") }, h.Click("fastCalib_p_delete", DialogResult.Yes));
-            Select(h, "fastCalib_p_num", 0);
-            Type(h, "fastCalib_p_lower", "0", "fastCalib_p_upper", "100");
+            h.Set("fastCalib_p_num", "0");
+            h.Set("fastCalib_p_lower", "0", "fastCalib_p_upper", "100");
             Collecting(h);
             foreach (string point in new[] { "fastCalib_p_c1", "fastCalib_p_c2", "fastCalib_p_c3" })
             {
                 h.Click(point);
             }
-            Assert.InRange(Num(h, "fastCalib_p_mV2"), 7.8, 8.2);
+            Assert.InRange(h.Num("fastCalib_p_mV2"), 7.8, 8.2);
             Assert.Empty(h.Click("fastCalib_p_setGain"));
-            float gain = Num(h, "fastCalib_p_gain");
+            float gain = h.Num("fastCalib_p_gain");
             Assert.Equal(new[] { TableDone }, h.Click("fastCalib_p_write"));
-            h.Run(() => Assert.True(ZentaNia_Dev.HartCmd210(uart) && ZentaNia_Dev.HartCmd212(uart) && ZentaNia_Dev.HartCmd214(uart, 0)));
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd210, ZentaNia_Dev.HartCmd212, uart => ZentaNia_Dev.HartCmd214(uart, 0)));
             Assert.Equal(new object[] { 1, 3, 50f, gain }, new object[] { (int)Calib.TempCompP.tNum, (int)Calib.TempCompP.pNum, Calib.TempCompP.setVal[1], (float)ZentaNia_Dev.pGain });
             Assert.InRange(Calib.TempCompP.adVal[0, 2], 1600000, 1800000);
 
-            Select(h, "fastCalib_a_num", 0);
+            h.Set("fastCalib_a_num", "0");
             Assert.Empty(h.Click("fastCalib_a_do2"));
             Assert.Equal(12f, Ao(h));
-            Type(h, "fastCalib_a_real1", "4.01", "fastCalib_a_real2", "12.02", "fastCalib_a_real3", "20.03");
+            h.Set("fastCalib_a_real1", "4.01", "fastCalib_a_real2", "12.02", "fastCalib_a_real3", "20.03");
             Assert.Equal(new[] { TableDone }, h.Click("fastCalib_a_write"));
             Assert.NotEqual(12f, Ao(h));
-            h.Run(() => Assert.True(ZentaNia_Dev.HartCmd200(uart) && ZentaNia_Dev.HartCmd202(uart) && ZentaNia_Dev.HartCmd204(uart, 0)));
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd200, ZentaNia_Dev.HartCmd202, uart => ZentaNia_Dev.HartCmd204(uart, 0)));
             Assert.Equal(new object[] { 1, 3, 12f, 20.03f }, new object[] { (int)Calib.TempCompA.tNum, (int)Calib.TempCompA.aNum, Calib.TempCompA.setVal[1], Calib.TempCompA.realVal[0, 2] });
         }
     }

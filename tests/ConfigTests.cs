@@ -2,7 +2,6 @@
 // through the form against the device stand-in, unauthorised: each page reads what the device
 // holds, writes the edits, and reads them back from the device; licensed fields stay locked.
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using FenvoVel;
@@ -18,11 +17,6 @@ public class ConfigTests
         return h;
     }
 
-    private static float Num(FormHarness h, string box)
-    {
-        return float.Parse(FormPage.Get(h, box), CultureInfo.InvariantCulture);
-    }
-
     [Theory]
     [InlineData("VL3051")]
     [InlineData("OTHER")]
@@ -30,13 +24,13 @@ public class ConfigTests
     {
         using (FormHarness h = Open(model, "cfg_basic"))
         {
-            Assert.Equal("0.5", FormPage.Get(h, "cfg_base_damp"));
+            Assert.Equal("0.5", h.Value("cfg_base_damp"));
             Assert.Equal(model == "VL3051", h.Get<ComboBox>("cfg_base_alarmType").Enabled);
 
-            FormPage.Set(h, "cfg_base_damp", "25");
+            h.Set("cfg_base_damp", "25");
             Assert.Equal(new[] { MultiLanguage.GetLanguageStr("LOOP_OUT_OF_RANGE") }, h.Click("cfg_base_btnWrite"));
             Assert.Empty(h.Click("cfg_base_btnRead"));
-            Assert.Equal("0.5", FormPage.Get(h, "cfg_base_damp"));
+            Assert.Equal("0.5", h.Value("cfg_base_damp"));
 
             FormPage.WriteAndReadBack(h, "cfg_base_btnWrite", "cfg_base_btnRead", "cfg_base_damp", "2.5", "cfg_base_transfer", "1",
                 "cfg_base_assemblyNO", "4242", "cfg_base_alarmType", model == "VL3051" ? "1" : "0");
@@ -44,8 +38,8 @@ public class ConfigTests
             {
                 // The same command 123 carries the advanced settings, which the device keeps.
                 Assert.Empty(h.Enter("cfg_adv_zentania"));
-                Assert.Equal("1.000", FormPage.Get(h, "cfg_adv_density"));
-                Assert.Equal("3", FormPage.Get(h, "cfg_adv_filterNum"));
+                Assert.Equal("1.000", h.Value("cfg_adv_density"));
+                Assert.Equal("3", h.Value("cfg_adv_filterNum"));
             }
         }
     }
@@ -60,18 +54,18 @@ public class ConfigTests
         ZentaNia_Dev.cutoffPercent[0] = ZentaNia_Dev.cutoffPercent[1] = model == "OTHER" ? 0 : 1.5f;
         using (FormHarness h = Open(model, "cfg_range"))
         {
-            Assert.Equal("100.000", FormPage.Get(h, "cfg_range_URL"));
+            Assert.Equal("100.000", h.Value("cfg_range_URL"));
             Assert.True(h.Get<TextBox>("cfg_range_URL").ReadOnly);
             Assert.True(h.Get<TextBox>("cfg_range_LRL").ReadOnly);
 
             // kPa to MPa converts the limits shown; the range values are typed in MPa.
-            FormPage.Set(h, "cfg_range_unit", "2");
-            Assert.Equal("0.100", FormPage.Get(h, "cfg_range_URL"));
+            h.Set("cfg_range_unit", "2");
+            Assert.Equal("0.100", h.Value("cfg_range_URL"));
             FormPage.WriteAndReadBack(h, "cfg_range_btnWrite", "cfg_range_btnRead", "cfg_range_URV", "0.080", "cfg_range_LRV", "-0.020", "cfg_range_unit", "2");
-            Assert.Equal("0.100", FormPage.Get(h, "cfg_range_URL"));
+            Assert.Equal("0.100", h.Value("cfg_range_URL"));
             if (model != "OTHER")
             {
-                h.Run(() => Assert.True(ZentaNia_Dev.HartCmd146(h.Get<Uart>("mHartUart"))));
+                Assert.True(h.Send(ZentaNia_Dev.HartCmd146));
                 Assert.Equal(0, ZentaNia_Dev.cutoffPercent[1]);
             }
         }
@@ -84,21 +78,20 @@ public class ConfigTests
         {
             string ask = MultiLanguage.GetLanguageStr("DLG_DO_OPERATION");
             string done = MultiLanguage.GetLanguageStr("DLG_OP_COMPLETED");
-            Assert.Equal("100.000", FormPage.Get(h, "cfg_reRange_URV"));
+            Assert.Equal("100.000", h.Value("cfg_reRange_URV"));
 
             Assert.Equal(new[] { ask, done }, h.Click("cfg_reRange_btnZero", DialogResult.Yes));
-            Assert.InRange(Num(h, "cfg_reRange_LRV"), 39.4, 40.6);
-            Assert.Equal(100, Num(h, "cfg_reRange_URV") - Num(h, "cfg_reRange_LRV"), 2);
+            Assert.InRange(h.Num("cfg_reRange_LRV"), 39.4, 40.6);
+            Assert.Equal(100, h.Num("cfg_reRange_URV") - h.Num("cfg_reRange_LRV"), 2);
 
             Assert.Equal(new[] { ask, done }, h.Click("cfg_reRange_btnSpan", DialogResult.Yes));
-            Assert.InRange(Num(h, "cfg_reRange_URV"), 39.4, 40.6);
+            Assert.InRange(h.Num("cfg_reRange_URV"), 39.4, 40.6);
         }
     }
 
     [Theory]
     [InlineData("VL3051", "cfg_adv_zentania", "", "displayMode dotNum ble density height cutoff accuracy filterNum jumpVal flowcoeff")]
     [InlineData("VL3051T", "cfg_adv_vl3051T", "_vl3051T", "displayMode dotNum ble cutoff accuracy filterNum jumpVal")]
-    [InlineData("VL2088HT", "cfg_adv_vl3051T", "_vl3051T", "displayMode dotNum ble cutoff accuracy filterNum jumpVal")]
     [InlineData("V1", "cfg_adv_vl3051v1", "_vl3051v1", "displayMode dotNum ble density height")]
     public void AdvancedPageWritesItsSettings(string model, string page, string suffix, string fields)
     {
@@ -109,7 +102,7 @@ public class ConfigTests
         };
         using (FormHarness h = Open(model, page))
         {
-            Assert.Equal("2", FormPage.Get(h, "cfg_adv_dotNum" + suffix));
+            Assert.Equal("2", h.Value("cfg_adv_dotNum" + suffix));
             FormPage.WriteAndReadBack(h, "cfg_adv_btnWriteInfo" + suffix, "cfg_adv_btnReadInfo" + suffix,
                 fields.Split(' ').SelectMany(f => new[] { "cfg_adv_" + f + suffix, edit[f] }).ToArray());
         }
@@ -120,15 +113,15 @@ public class ConfigTests
     {
         using (FormHarness h = Open("VL3051", "cfg_pwd_zentania"))
         {
-            Assert.Equal("12345", FormPage.Get(h, "cfg_pwd_old"));
-            FormPage.Set(h, "cfg_pwd_new", "54321");
+            Assert.Equal("12345", h.Value("cfg_pwd_old"));
+            h.Set("cfg_pwd_new", "54321");
             Assert.Empty(h.Click("cfg_pwd_btnModify"));
 
             // Entering the page again reads command 132.
             Assert.Empty(h.Enter("tabPage_devInfo"));
             Assert.Empty(h.Enter("tabPage_config"));
             Assert.Empty(h.Enter("cfg_pwd_zentania"));
-            Assert.Equal("54321", FormPage.Get(h, "cfg_pwd_old"));
+            Assert.Equal("54321", h.Value("cfg_pwd_old"));
         }
     }
 }

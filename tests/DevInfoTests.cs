@@ -25,8 +25,8 @@ public class DevInfoTests
         using (FormHarness h = new FormHarness("VL3051"))
         {
             Assert.Empty(h.Enter("devInfo_base"));
-            Assert.Equal("PT-101", FormPage.Get(h, "devInfo_base_tag"));
-            Assert.Equal("2024-01-01", FormPage.Get(h, "devInfo_base_date"));
+            Assert.Equal("PT-101", h.Value("devInfo_base_tag"));
+            Assert.Equal("2024-01-01", h.Value("devInfo_base_date"));
             FormPage.WriteAndReadBack(h, "devInfo_base_btnWrite", "devInfo_base_btnRead",
                 "devInfo_base_tag", "PT-202", "devInfo_base_desc", "NEW DESC", "devInfo_base_date", "2023-05-17",
                 "devInfo_base_msg", "NEW MESSAGE", "devInfo_base_longtag", "another long tag", "devInfo_base_WriteProtect", "1");
@@ -43,7 +43,7 @@ public class DevInfoTests
         {
             Assert.Empty(h.Enter("devInfo_modbus"));
             Assert.Equal(model != "VL131R", h.Get<Control>("devInfo_modbus_4x").Visible);
-            Assert.Equal(new[] { "1", "2", parity }, new[] { "addr", "baudrate", "parity" }.Select(c => FormPage.Get(h, "devInfo_modbus_" + c)));
+            Assert.Equal(new[] { "1", "2", parity }, new[] { "addr", "baudrate", "parity" }.Select(c => h.Value("devInfo_modbus_" + c)));
             FormPage.WriteAndReadBack(h, "devInfo_modbus_write", "devInfo_modbus_read",
                 "devInfo_modbus_addr", "17", "devInfo_modbus_baudrate", "4", "devInfo_modbus_parity", "1");
         }
@@ -75,7 +75,7 @@ public class DevInfoTests
         using (FormHarness h = new FormHarness("VL3051"))
         {
             Assert.Empty(h.Enter("devInfo_ver_zentania"));
-            Assert.Equal(new[] { "1", "3", "100", "7" }, new[] { "hwVer", "swVer", "subVer", "hartVer" }.Select(c => FormPage.Get(h, "devInfo_ver_" + c)));
+            Assert.Equal(new[] { "1", "3", "100", "7" }, new[] { "hwVer", "swVer", "subVer", "hartVer" }.Select(c => h.Value("devInfo_ver_" + c)));
         }
     }
 
@@ -85,7 +85,7 @@ public class DevInfoTests
         using (FormHarness h = new FormHarness("VL3051"))
         {
             Assert.Empty(h.Enter("devInfo_sn_zentania"));
-            Assert.Equal(new[] { "UVL3051", "DVL3051-0001", "B0001", "S0001" }, new[] { "user", "device", "board", "sensor" }.Select(c => FormPage.Get(h, "devInfo_sn_" + c + "SN")));
+            Assert.Equal(new[] { "UVL3051", "DVL3051-0001", "B0001", "S0001" }, new[] { "user", "device", "board", "sensor" }.Select(c => h.Value("devInfo_sn_" + c + "SN")));
             Assert.True(new[] { "device", "board", "sensor" }.All(c => h.Get<TextBox>("devInfo_sn_" + c + "SN").ReadOnly));
             FormPage.WriteAndReadBack(h, "devInfo_sn_btnWrite", "devInfo_sn_btnRead", "devInfo_sn_userSN", "USER-42");
         }
@@ -99,8 +99,8 @@ public class DevInfoTests
         using (FormHarness h = new FormHarness(model))
         {
             Assert.Empty(h.Enter("devInfo_rundata_zentania"));
-            Assert.InRange(float.Parse(FormPage.Get(h, "devInfo_rundata_maxTemp"), System.Globalization.CultureInfo.InvariantCulture), 23.5, 24.5);
-            Assert.StartsWith("36d2h4", FormPage.Get(h, "devInfo_rundata_runTime"));
+            Assert.InRange(float.Parse(h.Value("devInfo_rundata_maxTemp"), System.Globalization.CultureInfo.InvariantCulture), 23.5, 24.5);
+            Assert.StartsWith("36d2h4", h.Value("devInfo_rundata_runTime"));
             Assert.Equal(model == "VL3051", h.Get<Control>("devInfo_rundata_maxPress").Visible);
             Assert.False(h.Get<Control>("devInfo_rundata_btnResetRec").Visible);
             Assert.False(h.Get<Control>("devInfo_rundata_btnResetTime").Visible);
@@ -108,46 +108,15 @@ public class DevInfoTests
     }
 }
 
-// Page controls on the form's thread: a combo box by its selected index, any other by its text.
 internal static class FormPage
 {
-    public static string Get(FormHarness h, string control)
-    {
-        string value = null;
-        h.Run(() =>
-        {
-            Control c = h.Get<Control>(control);
-            value = c is ComboBox ? ((ComboBox)c).SelectedIndex.ToString() : c.Text;
-        });
-        return value;
-    }
-
-    public static void Set(FormHarness h, string control, string value)
-    {
-        h.Run(() =>
-        {
-            Control c = h.Get<Control>(control);
-            if (c is ComboBox)
-            {
-                ((ComboBox)c).SelectedIndex = int.Parse(value);
-            }
-            else
-            {
-                c.Text = value;
-            }
-        });
-    }
-
     /// <summary>
     /// Edits the controls (name, value pairs), writes, checks that the page marks no edit as
     /// pending, then reads the page again from the device and checks it shows the values.
     /// </summary>
     public static void WriteAndReadBack(FormHarness h, string write, string read, params string[] edits)
     {
-        for (int i = 0; i < edits.Length; i += 2)
-        {
-            Set(h, edits[i], edits[i + 1]);
-        }
+        h.Set(edits);
         Assert.Empty(h.Click(write));
         for (int i = 0; i < edits.Length; i += 2)
         {
@@ -156,7 +125,7 @@ internal static class FormPage
         Assert.Empty(h.Click(read));
         for (int i = 0; i < edits.Length; i += 2)
         {
-            Assert.Equal(edits[i + 1], Get(h, edits[i]));
+            Assert.Equal(edits[i + 1], h.Value(edits[i]));
         }
     }
 }

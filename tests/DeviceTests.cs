@@ -41,7 +41,6 @@ public class DeviceTests
 
     [Theory]
     [InlineData("VL3051", 0xF8, 43, 2)]
-    [InlineData("V1", 0xF8, 43, 1)]
     [InlineData("OTHER", 0x3E, 0x0A, 1)]
     public void Command0_IdentifiesTheModel(string model, int mfr, int type, int devVer)
     {

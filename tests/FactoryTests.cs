@@ -15,30 +15,6 @@ public class FactoryTests
     private static readonly string Tip = MultiLanguage.GetLanguageStr("ERR_NO_VALIDE_DATA");
     private static readonly string Done = MultiLanguage.GetLanguageStr("DLG_OP_COMPLETED");
 
-    private static string Text(FormHarness h, string control)
-    {
-        string text = null;
-        h.Run(() => text = h.Get<Control>(control).Text);
-        return text;
-    }
-
-    private static void Type(FormHarness h, string control, string text)
-    {
-        h.Run(() => h.Get<Control>(control).Text = text);
-    }
-
-    private static void Select(FormHarness h, string box, int index)
-    {
-        h.Run(() => h.Get<ComboBox>(box).SelectedIndex = index);
-    }
-
-    // Runs a library command on the form's own line, to see what the device holds.
-    private static void Check(FormHarness h, DevicePub.HartCmdRead cmd)
-    {
-        Uart uart = h.Get<Uart>("mHartUart");
-        h.Run(() => Assert.True(cmd(uart)));
-    }
-
     // Answers Mono's file dialog as a user typing the path and pressing Open or Save.
     private static Func<Form, bool> FileAnswer(string path)
     {
@@ -64,17 +40,17 @@ public class FactoryTests
             h.Enter("tabPage_factory");
             Assert.Empty(h.Click("factory_display_btnReadLcd"));
             Assert.Empty(h.Click("factory_display_btnRdWelcome"));
-            Assert.Equal("WELCOME", Text(h, "factory_display_welcomeStr"));
+            Assert.Equal("WELCOME", h.Value("factory_display_welcomeStr"));
 
-            Select(h, "factory_display_LcdCode", 3);
-            Select(h, "factory_display_LogoEn", 0);
-            Type(h, "factory_display_welcomeStr", "hello");
+            h.Set("factory_display_LcdCode", "3");
+            h.Set("factory_display_LogoEn", "0");
+            h.Set("factory_display_welcomeStr", "hello");
             Assert.Equal(Color.Yellow, h.Get<Control>("factory_display_LcdCode").BackColor);
             Assert.Empty(h.Click("factory_display_btnWriteLcd"));
             Assert.Empty(h.Click("factory_display_btnWrWelcome"));
 
-            Check(h, ZentaNia_Dev.HartCmd240);
-            Check(h, ZentaNia_Dev.HartCmd182);
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd240));
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd182));
             Assert.Equal(new byte[] { 3, 0 }, new[] { ZentaNia_Dev.lcdType[0], ZentaNia_Dev.logoEn[0] });
             Assert.Equal("HELLO", ZentaNia_Dev.welcomeStr[0]);
             Assert.Empty(h.Click("factory_display_btnReadLcd"));
@@ -91,18 +67,18 @@ public class FactoryTests
             h.Enter("factory_dac");
             Assert.Empty(h.Click("factory_dac_btnWrite"));
             Assert.Empty(h.Click("factory_dac_btnRead"));
-            Assert.Equal("32768", Text(h, "factory_dac_fixed"));
+            Assert.Equal("32768", h.Value("factory_dac_fixed"));
 
-            Type(h, "factory_dac_fixed", "1234");
+            h.Set("factory_dac_fixed", "1234");
             Assert.Empty(h.Click("factory_dac_btnWrite"));
             Assert.Empty(h.Click("factory_dac_btnRead"));
-            Assert.Equal("1234", Text(h, "factory_dac_fixed"));
+            Assert.Equal("1234", h.Value("factory_dac_fixed"));
 
-            Type(h, "factory_dac_fixed", "root4567");
+            h.Set("factory_dac_fixed", "root4567");
             Assert.Equal(2, h.Click("factory_dac_btnWrite", DialogResult.Yes).Count);
             Assert.Equal(39, Hart.mHartFrame.command);
             Assert.Empty(h.Click("factory_dac_btnRead"));
-            Assert.Equal("32768", Text(h, "factory_dac_fixed"));
+            Assert.Equal("32768", h.Value("factory_dac_fixed"));
         }
     }
 
@@ -117,7 +93,7 @@ public class FactoryTests
             Assert.Empty(h.Enter("factory_sensor"));
             Assert.Equal(1, h.Get<ComboBox>("factory_sensor_type").SelectedIndex);
 
-            Select(h, "factory_sensor_type", 2);
+            h.Set("factory_sensor_type", "2");
             Assert.Equal(Color.Yellow, h.Get<Control>("factory_sensor_type").BackColor);
             Assert.Empty(h.Click("factory_sensor_btnWrite"));
             Assert.Empty(h.Click("factory_sensor_btnRead"));
@@ -138,8 +114,8 @@ public class FactoryTests
             h.Enter("factory_selfcheck");
             Assert.Empty(h.Click("factory_selfcheck_btnStart"));
             Assert.Equal(48, Hart.mHartFrame.command);
-            Assert.Equal(MultiLanguage.GetLanguageStr("SELF_CHECK_OK"), Text(h, "factory_selfcheck_comm"));
-            Assert.Equal(MultiLanguage.GetLanguageStr("SELF_CHECK_CALIB"), Text(h, "factory_selfcheck_usercalibP"));
+            Assert.Equal(MultiLanguage.GetLanguageStr("SELF_CHECK_OK"), h.Value("factory_selfcheck_comm"));
+            Assert.Equal(MultiLanguage.GetLanguageStr("SELF_CHECK_CALIB"), h.Value("factory_selfcheck_usercalibP"));
         }
     }
 
@@ -150,15 +126,15 @@ public class FactoryTests
         {
             h.Enter("tabPage_factory");
             h.Enter("factory_temp");
-            Type(h, "factory_temp_actual", "30");
+            h.Set("factory_temp_actual", "30");
             Assert.Empty(h.Click("factory_temp_btnWrite"));
             Assert.Equal(190, Hart.mHartFrame.command);
 
-            Type(h, "factory_temp_coeff", "1.5");
+            h.Set("factory_temp_coeff", "1.5");
             Assert.Empty(h.Click("factory_temp_btnWriteCoeff"));
             Assert.Empty(h.Click("factory_temp_btnReadCoeff"));
             Assert.Equal(192, Hart.mHartFrame.command);
-            Assert.Equal(1.5, double.Parse(Text(h, "factory_temp_coeff"), CultureInfo.InvariantCulture));
+            Assert.Equal(1.5, double.Parse(h.Value("factory_temp_coeff"), CultureInfo.InvariantCulture));
         }
     }
 
@@ -173,16 +149,16 @@ public class FactoryTests
             h.Enter("factory_cmd");
             Assert.False(h.Get<Control>("factory_cmd_ID").Visible);
             Assert.Empty(h.Click("factory_cmd_btnSend"));
-            Type(h, "factory_cmd_senddata", "0G");
+            h.Set("factory_cmd_senddata", "0G");
             Assert.Equal(new[] { Tip }, h.Click("factory_cmd_btnSend"));
-            Type(h, "factory_cmd_senddata", "01 a2 FF");
+            h.Set("factory_cmd_senddata", "01 a2 FF");
             Assert.Empty(h.Click("factory_cmd_btnSend"));
             Assert.Equal(247, Hart.mHartFrame.command);
-            Assert.Equal("01 A2 FF", Text(h, "factory_cmd_recvdata"));
+            Assert.Equal("01 A2 FF", h.Value("factory_cmd_recvdata"));
             h.Click("factory_cmd_btnGet");
-            Assert.Equal("1 1", Text(h, "factory_cmd_sendTotal") + " " + Text(h, "factory_cmd_recvTotal"));
+            Assert.Equal("1 1", h.Value("factory_cmd_sendTotal") + " " + h.Value("factory_cmd_recvTotal"));
             h.Click("factory_cmd_btnReset");
-            Assert.Equal("0", Text(h, "factory_cmd_sendTotal"));
+            Assert.Equal("0", h.Value("factory_cmd_sendTotal"));
 
             // Unauthorised, the hidden ID buttons send nothing.
             Assert.Equal(new[] { MultiLanguage.GetLanguageStr("ERR_AUTH_FAILED") }, h.Click("factory_cmd_btnWriteID"));
@@ -192,8 +168,8 @@ public class FactoryTests
             h.Enter("factory_upgrade");
             h.Dialog = FileAnswer(firmware);
             Assert.Empty(h.Click("factory_upgrade_btnSelect"));
-            Assert.Equal(firmware, Text(h, "factory_upgrade_softPath"));
-            Assert.Contains("1000", Text(h, "factory_upgrade_fileSize"));
+            Assert.Equal(firmware, h.Value("factory_upgrade_softPath"));
+            Assert.Contains("1000", h.Value("factory_upgrade_fileSize"));
         }
         File.Delete(firmware);
     }
@@ -205,13 +181,13 @@ public class FactoryTests
         {
             h.Enter("tabPage_factory");
             h.Enter("factory_cmd");
-            Type(h, "factory_cmd_fixedPress", "12.5");
+            h.Set("factory_cmd_fixedPress", "12.5");
             Assert.Empty(h.Click("factory_cmd_btnWritePress"));
-            Check(h, Common_Dev.HartCmd1);
+            Assert.True(h.Send(Common_Dev.HartCmd1));
             Assert.Equal(12.5f, Common_Dev.PV);
 
             Assert.Empty(h.Click("factory_cmd_btnCancelPress"));
-            Check(h, Common_Dev.HartCmd1);
+            Assert.True(h.Send(Common_Dev.HartCmd1));
             Assert.InRange(Common_Dev.PV, 39.5, 40.5);
         }
     }
@@ -237,8 +213,8 @@ public class FactoryTests
             h.Dialog = FileAnswer(file);
             Assert.Empty(h.Click("clone_btnReadParamsFromFile"));
             Assert.Equal(new[] { Done }, h.Click("clone_btnWriteParamsToDev"));
-            Check(h, Common_Dev.HartCmd13);
-            Check(h, Common_Dev.HartCmd15);
+            Assert.True(h.Send(Common_Dev.HartCmd13));
+            Assert.True(h.Send(Common_Dev.HartCmd15));
             Assert.Equal("CLONED", Common_Dev.tag[0].Trim());
             Assert.Equal(2.5f, Common_Dev.damp[0]);
 
@@ -246,7 +222,7 @@ public class FactoryTests
             File.WriteAllLines(file, Array.ConvertAll(rows, row => row.Replace("\tdamp\t0.5", "\tdamp\tx")));
             Assert.Empty(h.Click("clone_btnReadParamsFromFile"));
             Assert.Equal(new[] { Tip }, h.Click("clone_btnWriteParamsToDev"));
-            Check(h, Common_Dev.HartCmd13);
+            Assert.True(h.Send(Common_Dev.HartCmd13));
             Assert.Equal("CLONED", Common_Dev.tag[0].Trim());
         }
         File.Delete(file);
@@ -258,18 +234,18 @@ public class FactoryTests
         using (FormHarness h = new FormHarness("VL3051"))
         {
             h.Enter("tabPage_test");
-            Select(h, "test_lcdType", 2);
+            h.Set("test_lcdType", "2");
             Assert.Equal(new[] { Tip }, h.Click("test_btnStart"));
 
-            Type(h, "test_boardSN", "B0009");
+            h.Set("test_boardSN", "B0009");
             Assert.Empty(h.Click("test_btnStart"));
-            Assert.Equal("B0010", Text(h, "test_boardSN"));
-            Check(h, ZentaNia_Dev.HartCmd130);
-            Check(h, ZentaNia_Dev.HartCmd240);
+            Assert.Equal("B0010", h.Value("test_boardSN"));
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd130));
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd240));
             Assert.Equal("B0009", ZentaNia_Dev.boardSN[0]);
             Assert.Equal(2, ZentaNia_Dev.lcdType[0]);
             // The stand-in's bridge gives 20 mV at 100 kPa and the pressure is about 40 kPa.
-            Assert.InRange(double.Parse(Text(h, "test_PmV2"), CultureInfo.InvariantCulture), 7.8, 8.2);
+            Assert.InRange(double.Parse(h.Value("test_PmV2"), CultureInfo.InvariantCulture), 7.8, 8.2);
         }
     }
 }

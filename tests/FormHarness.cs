@@ -1,9 +1,12 @@
 // Drives the HartTool form as Program.Main creates it, on its own UI thread (under Xvfb), joined to
 // the device stand-in over a pseudo terminal: the port is picked in hartCom and the device searched
 // as a user would. Handlers run on the UI thread; a timer there answers every modal dialog they
-// open (message boxes, the registration dialog) and records its text.
+// open (message boxes, the registration dialog) and records its text. Every wait is bounded: a
+// handler that does not return fails its test with the dialog last seen open, and the harness
+// then leaves the stuck form alone.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -14,11 +17,15 @@ using hart_tool;
 public sealed class FormHarness : IDisposable
 {
     private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+    // Far beyond any handler here (a few seconds at most), so only a stuck one reaches it.
+    private const int WaitMs = 60000;
 
     private readonly Thread mUi;
     private readonly Queue<DialogResult> mAnswers = new Queue<DialogResult>();
     private readonly List<string> mMessages = new List<string>();
     private Exception mUiError;
+    private volatile string mOpenDialog;
+    private bool mStuck;
 
     public HartTool Form { get; private set; }
     public SerialLine Line { get; private set; }
@@ -66,20 +73,28 @@ public sealed class FormHarness : IDisposable
         mUi.SetApartmentState(ApartmentState.STA);
         mUi.IsBackground = true;
         mUi.Start();
-        if (!shown.WaitOne(60000) || mUiError != null)
+        try
         {
-            Line.Dispose();
-            throw new InvalidOperationException("the form did not start", mUiError);
-        }
+            if (!shown.WaitOne(WaitMs) || mUiError != null)
+            {
+                mStuck = true;
+                throw new InvalidOperationException("the form did not start" + OpenDialog(), mUiError);
+            }
 
-        SearchMessages = Run(() =>
+            SearchMessages = Run(() =>
+            {
+                ComboBox com = Get<ComboBox>("hartCom");
+                Raise(com, "OnDropDown");
+                com.SelectedItem = Line.PortName;
+                Raise(com, "OnDropDownClosed");
+                Get<ToolStripItem>("bar_search0").PerformClick();
+            });
+        }
+        catch
         {
-            ComboBox com = Get<ComboBox>("hartCom");
-            Raise(com, "OnDropDown");
-            com.SelectedItem = Line.PortName;
-            Raise(com, "OnDropDownClosed");
-            Get<ToolStripItem>("bar_search0").PerformClick();
-        });
+            Dispose();
+            throw;
+        }
     }
 
     public T Get<T>(string field)
@@ -94,14 +109,16 @@ public sealed class FormHarness : IDisposable
     public List<string> Run(Action action, params DialogResult[] answers)
     {
         Exception error = null;
-        mMessages.Clear();
-        mAnswers.Clear();
-        foreach (DialogResult answer in answers)
-        {
-            mAnswers.Enqueue(answer);
-        }
+        List<string> messages = null;
+        // The answers and messages are touched only on the UI thread, where the dialogs are.
         IAsyncResult done = Form.BeginInvoke((Action)(() =>
         {
+            mMessages.Clear();
+            mAnswers.Clear();
+            foreach (DialogResult answer in answers)
+            {
+                mAnswers.Enqueue(answer);
+            }
             try
             {
                 action();
@@ -110,17 +127,72 @@ public sealed class FormHarness : IDisposable
             {
                 error = e is TargetInvocationException ? e.InnerException : e;
             }
+            messages = new List<string>(mMessages);
         }));
-        if (!done.AsyncWaitHandle.WaitOne(180000))
+        if (!done.AsyncWaitHandle.WaitOne(WaitMs))
         {
-            throw new TimeoutException("the handler did not return");
+            mStuck = true;
+            throw new TimeoutException("the handler did not return within " + WaitMs / 1000 + " s" + OpenDialog());
         }
         Form.EndInvoke(done);
         if (error != null)
         {
             throw new InvalidOperationException("the handler failed: " + error.Message, error);
         }
-        return new List<string>(mMessages);
+        return messages;
+    }
+
+    /// <summary>
+    /// A control's value: a combo box's selected index, any other control's text.
+    /// </summary>
+    public string Value(string control)
+    {
+        string value = null;
+        Run(() =>
+        {
+            Control c = Get<Control>(control);
+            value = c is ComboBox ? ((ComboBox)c).SelectedIndex.ToString() : c.Text;
+        });
+        return value;
+    }
+
+    public float Num(string control)
+    {
+        return float.Parse(Value(control), CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>
+    /// Sets controls (name, value pairs): a combo box by its index, any other by its text.
+    /// </summary>
+    public void Set(params string[] controlAndValue)
+    {
+        Run(() =>
+        {
+            for (int i = 0; i < controlAndValue.Length; i += 2)
+            {
+                Control c = Get<Control>(controlAndValue[i]);
+                if (c is ComboBox)
+                {
+                    ((ComboBox)c).SelectedIndex = int.Parse(controlAndValue[i + 1]);
+                }
+                else
+                {
+                    c.Text = controlAndValue[i + 1];
+                }
+            }
+        });
+    }
+
+    /// <summary>
+    /// Runs library commands on the form's own line, to see what the device holds; true when all
+    /// succeeded.
+    /// </summary>
+    public bool Send(params DevicePub.HartCmdRead[] cmds)
+    {
+        Uart uart = Get<Uart>("mHartUart");
+        bool ok = false;
+        Run(() => ok = cmds.All(cmd => cmd(uart)));
+        return ok;
     }
 
     /// <summary>
@@ -156,20 +228,29 @@ public sealed class FormHarness : IDisposable
         control.GetType().GetMethod(onEvent, Any, null, new[] { typeof(EventArgs) }, null).Invoke(control, new object[] { EventArgs.Empty });
     }
 
+    private string OpenDialog()
+    {
+        string dialog = mOpenDialog;
+        return dialog == null ? "" : "; last dialog seen open: " + dialog;
+    }
+
     private void AnswerDialogs()
     {
+        string open = null;
         foreach (Form dialog in new List<Form>(Application.OpenForms.Cast<Form>()))
         {
             if (dialog == Form || !dialog.Modal || !dialog.Visible)
             {
                 continue;
             }
+            FieldInfo field = dialog.GetType().GetField("msgbox_text", Any);
+            string text = field != null ? (string)field.GetValue(dialog) : dialog.Text;
+            open = dialog.GetType().Name + " \"" + text + "\"";
             if (Dialog != null && Dialog(dialog))
             {
                 continue;
             }
-            FieldInfo text = dialog.GetType().GetField("msgbox_text", Any);
-            mMessages.Add(text != null ? (string)text.GetValue(dialog) : dialog.Text);
+            mMessages.Add(text);
             foreach (Control control in dialog.Controls)
             {
                 if (control is TextBox && Input != null)
@@ -179,15 +260,22 @@ public sealed class FormHarness : IDisposable
             }
             dialog.DialogResult = mAnswers.Count > 0 ? mAnswers.Dequeue() : DialogResult.OK;
         }
+        mOpenDialog = open;
     }
 
     public void Dispose()
     {
-        if (Form != null && mUi.IsAlive)
+        try
         {
-            Run(() => Form.Close());
-            mUi.Join(10000);
+            if (Form != null && mUi.IsAlive && !mStuck)
+            {
+                Run(() => Form.Close());
+                mUi.Join(10000);
+            }
         }
-        Line.Dispose();
+        finally
+        {
+            Line.Dispose();
+        }
     }
 }

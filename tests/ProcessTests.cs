@@ -24,8 +24,11 @@ public class ProcessTests
             Assert.InRange(double.Parse(pv, CultureInfo.InvariantCulture), 39.5, 40.5);
 
             // The form's own timer keeps reading while its thread runs.
-            Thread.Sleep(3000);
             int points = 0, cleared = -1;
+            for (DateTime end = DateTime.Now.AddSeconds(10); points < 2 && DateTime.Now < end; Thread.Sleep(100))
+            {
+                h.Run(() => points = plot.GetYData().Length);
+            }
             XYCursor cursor = h.Get<XYCursor>("process_cursorPV");
             YAxis axis = h.Get<YAxis>("yAxis1");
             h.Run(() =>
@@ -50,7 +53,8 @@ public class ProcessTests
             h.Enter("tabPage_devInfo");
             int left = 0, later = 0;
             h.Run(() => left = plot.GetYData().Length);
-            Thread.Sleep(2500);
+            // Longer than the timer's 1 s.
+            Thread.Sleep(1500);
             h.Run(() => later = plot.GetYData().Length);
             Assert.Equal(left, later);
         }
@@ -66,7 +70,8 @@ public class ProcessTests
             {
                 h.Line.Dispose();
                 ((TabControl)page.Parent).SelectedTab = page;
-                DateTime end = DateTime.Now.AddSeconds(4);
+                // The first read fails inside the page entry; a second would come within the timer's 1 s.
+                DateTime end = DateTime.Now.AddSeconds(1.5);
                 while (DateTime.Now < end)
                 {
                     Application.DoEvents();

@@ -1,6 +1,5 @@
 // The trim pages (zero, range, VL6100 range, current) and the loop test page, driven through the
 // form against the device stand-in, whose pressure drifts around 40 kPa by at most 0.5.
-using System.Globalization;
 using System.Windows.Forms;
 using FenvoVel;
 using hart_tool;
@@ -11,23 +10,10 @@ public class TrimTests
     private static readonly string Ask = MultiLanguage.GetLanguageStr("DLG_DO_OPERATION");
     private static readonly string Done = MultiLanguage.GetLanguageStr("DLG_OP_COMPLETED");
 
-    private static float Num(FormHarness h, string box)
-    {
-        string text = null;
-        h.Run(() => text = h.Get<Control>(box).Text);
-        return float.Parse(text, CultureInfo.InvariantCulture);
-    }
-
-    private static void Type(FormHarness h, string box, string text)
-    {
-        h.Run(() => h.Get<Control>(box).Text = text);
-    }
-
     // Reads PV (command 1) or AO (command 2) on the form's own line.
     private static float Read(FormHarness h, bool ao)
     {
-        Uart uart = h.Get<Uart>("mHartUart");
-        h.Run(() => Assert.True(ao ? Common_Dev.HartCmd2(uart) : Common_Dev.HartCmd1(uart)));
+        Assert.True(h.Send(ao ? (DevicePub.HartCmdRead)Common_Dev.HartCmd2 : Common_Dev.HartCmd1));
         return ao ? Common_Dev.AO : Common_Dev.PV;
     }
 
@@ -37,17 +23,17 @@ public class TrimTests
         using (FormHarness h = new FormHarness("VL3051"))
         {
             h.Enter("tabPage_trim");
-            Type(h, "trim_zero_actual", "x");
+            h.Set("trim_zero_actual", "x");
             Assert.Equal(new[] { MultiLanguage.GetLanguageStr("ERR_NO_VALIDE_DATA") }, h.Click("trim_zero_btnSet", DialogResult.Yes));
 
-            Type(h, "trim_zero_actual", "10");
+            h.Set("trim_zero_actual", "10");
             Assert.Equal(new[] { Ask, Done }, h.Click("trim_zero_btnSet", DialogResult.Yes));
             Assert.InRange(Read(h, false), 9.8, 10.2);
-            Assert.InRange(Num(h, "trim_zero_offset"), -30.6, -29.4);
+            Assert.InRange(h.Num("trim_zero_offset"), -30.6, -29.4);
 
             Assert.Equal(new[] { Ask, Done }, h.Click("trim_zero_btnPvZero", DialogResult.Yes));
             Assert.InRange(Read(h, false), -0.2, 0.2);
-            Assert.InRange(Num(h, "trim_zero_offset"), -40.6, -39.4);
+            Assert.InRange(h.Num("trim_zero_offset"), -40.6, -39.4);
         }
     }
 
@@ -59,17 +45,17 @@ public class TrimTests
         using (FormHarness h = new FormHarness(model))
         {
             h.Enter("tabPage_trim");
-            Type(h, page + "actualLo", "35");
-            Type(h, page + "actualHi", "45");
+            h.Set(page + "actualLo", "35");
+            h.Set(page + "actualHi", "45");
             Assert.Equal(new[] { Ask, Done }, h.Click(page + "btnLoTrim", DialogResult.Yes));
             Assert.Equal(new[] { Ask, Done }, h.Click(page + "btnHiTrim", DialogResult.Yes));
             Assert.Empty(h.Click(page + "btnRead"));
-            Assert.InRange(Num(h, page + "loOffset"), -5.6, -4.4);
-            Assert.InRange(Num(h, page + "hiOffset"), 4.4, 5.6);
+            Assert.InRange(h.Num(page + "loOffset"), -5.6, -4.4);
+            Assert.InRange(h.Num(page + "hiOffset"), 4.4, 5.6);
             if (model == "VL6100")
             {
                 // The master sensor (index 0) keeps its points.
-                Assert.Equal(0, Num(h, "trim_range_vl6100M_hiOffset"));
+                Assert.Equal(0, h.Num("trim_range_vl6100M_hiOffset"));
             }
         }
     }
@@ -93,7 +79,7 @@ public class TrimTests
             h.Run(() => h.Get<ComboBox>("trim_ao_currentType").SelectedIndex = 0);
             Assert.Equal(new[] { Ask, Done }, h.Click("trim_ao_btnEnter", DialogResult.Yes));
             Assert.Equal(4f, Read(h, true));
-            Assert.Equal(-0.02f, Num(h, "trim_ao_4offset"), 3);
+            Assert.Equal(-0.02f, h.Num("trim_ao_4offset"), 3);
 
             Assert.Empty(h.Click("trim_ao_btnExit"));
             Assert.NotEqual(4f, Read(h, true));
@@ -111,10 +97,10 @@ public class TrimTests
             Assert.Equal(12f, Read(h, true));
 
             h.Run(() => h.Get<RadioButton>("loop_input").Checked = true);
-            Type(h, "loop_value", "23");
+            h.Set("loop_value", "23");
             Assert.Equal(new[] { MultiLanguage.GetLanguageStr("LOOP_OUT_OF_RANGE") }, h.Click("loop_btnSend"));
             Assert.Equal(12f, Read(h, true));
-            Type(h, "loop_value", "16.5");
+            h.Set("loop_value", "16.5");
             Assert.Empty(h.Click("loop_btnSend"));
             Assert.Equal(16.5f, Read(h, true));
 

@@ -9,13 +9,11 @@ namespace FenvoVel
     /// </summary>
     public class HartFrame
     {
-        public byte delimiter;
         public byte[] address = new byte[5];
         public byte command;
         public byte byteCount;
         public byte[] respCode = new byte[2];
         public byte[] data = new byte[256];
-        public byte checksum;
     }
 
     /// <summary>
@@ -86,8 +84,7 @@ namespace FenvoVel
                     {
                         return false;
                     }
-                    int ret = ReadReply(uart, (byte)(delimiter | 0x04), addr, cmd);
-                    if (ret > 0)
+                    if (ReadReply(uart, (byte)(delimiter | 0x04), addr, cmd))
                     {
                         return true;
                     }
@@ -101,10 +98,10 @@ namespace FenvoVel
         }
 
         /// <summary>
-        /// 1: valid reply in mHartFrame; 0: bad frame; -1: timeout, abort or port failure.
-        /// Preambles, our own echo and burst frames are skipped.
+        /// True when a valid reply is in mHartFrame; false on a bad frame, timeout, abort or port
+        /// failure. Preambles, our own echo and burst frames are skipped.
         /// </summary>
-        private static int ReadReply(Uart uart, byte ackDelimiter, byte[] addr, byte cmd)
+        private static bool ReadReply(Uart uart, byte ackDelimiter, byte[] addr, byte cmd)
         {
             byte[] buf = new byte[1 + 5 + 2 + 255 + 1];
             mStartTick = mLastRxTick = Environment.TickCount;
@@ -117,7 +114,7 @@ namespace FenvoVel
                 } while (b == 0xFF);
                 if (b < 0)
                 {
-                    return -1;
+                    return false;
                 }
                 int type = b & 0x07;
                 if (type != 0x01 && type != 0x02 && type != 0x06)
@@ -131,7 +128,7 @@ namespace FenvoVel
                 {
                     if ((b = NextByte(uart)) < 0)
                     {
-                        return -1;
+                        return false;
                     }
                     buf[i] = (byte)b;
                 }
@@ -140,7 +137,7 @@ namespace FenvoVel
                 {
                     if ((b = NextByte(uart)) < 0)
                     {
-                        return -1;
+                        return false;
                     }
                     buf[len++] = (byte)b;
                 }
@@ -151,17 +148,16 @@ namespace FenvoVel
                 if (buf[0] != ackDelimiter || Checksum(buf, 0, len - 1) != buf[len - 1] || byteCount < 2
                     || buf[1 + addrLen] != cmd || (buf[1] & 0x3F) != (addr[0] & 0x3F))
                 {
-                    return 0;
+                    return false;
                 }
                 for (int i = 1; i < addrLen; i++)
                 {
                     if (buf[1 + i] != addr[i])
                     {
-                        return 0;
+                        return false;
                     }
                 }
                 int org = 1 + addrLen + 2;
-                mHartFrame.delimiter = buf[0];
                 Array.Clear(mHartFrame.address, 0, mHartFrame.address.Length);
                 Array.Copy(buf, 1, mHartFrame.address, 0, addrLen);
                 mHartFrame.command = cmd;
@@ -169,8 +165,7 @@ namespace FenvoVel
                 mHartFrame.respCode[0] = buf[org];
                 mHartFrame.respCode[1] = buf[org + 1];
                 Array.Copy(buf, org + 2, mHartFrame.data, 0, byteCount - 2);
-                mHartFrame.checksum = buf[len - 1];
-                return 1;
+                return true;
             }
         }
 

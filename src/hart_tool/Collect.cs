@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using FenvoVel;
-using static FenvoVel.DevicePub;
 namespace hart_tool
 {
     public partial class Collect : DevExpress.XtraEditors.XtraForm

@@ -544,21 +544,12 @@ namespace hart_tool
             }
 
             // The extra read for this manufacturer runs only after the standard reads succeeded,
-            // and its result does not affect the cache flag. The range write (command 127) also
-            // sends the cutoff, so it is read too: version 1 has it in its own command 126.
+            // and its result does not affect the cache flag.
             if (bReadOk)
             {
                 if (DevicePub.identifyID == DevicePub.MFR_ZENTANIA)
                 {
-                    if (Common_Dev.devTypeID == DevicePub.DeviceType.VL3051 && Common_Dev.devVer == 1)
-                    {
-                        VL3051V1_Dev.HartCmd126(mHartUart);
-                    }
-                    else
-                    {
-                        ZentaNia_Dev.HartCmd126(mHartUart);
-                        ZentaNia_Dev.HartCmd146(mHartUart);
-                    }
+                    ZentaNia_Range_Read();
                 }
 
                 bCommon_Config_Range_Read = true;

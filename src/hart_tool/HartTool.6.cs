@@ -173,19 +173,12 @@ namespace hart_tool {
 	}
 
 	/// <summary>
-	/// Runs 126 (the VL3051 version-1 variant when that device is present), changes the cached
-	/// range and unit, then writes them back with 127. Any step failing returns false before later
-	/// steps run.
+	/// Reads the range and cutoff (ZentaNia_Range_Read), changes the cached range and unit, then
+	/// writes them back with 127. Any step failing returns false before later steps run.
 	/// </summary>
 	private bool mfrCalib_p_WriteRange() {
-	        if (Common_Dev.devTypeID == DevicePub.DeviceType.VL3051 && Common_Dev.devVer == 1) {
-	            if (!VL3051V1_Dev.HartCmd126(mHartUart)) {
-	                return false;
-	            }
-	        } else {
-	            if (!ZentaNia_Dev.HartCmd126(mHartUart)) {
-	                return false;
-	            }
+	        if (!ZentaNia_Range_Read()) {
+	            return false;
 	        }
 	        if (mfrCalib_p_setSensorRange.Checked) {
 			// float.TryParse sets the out value to 0 on failure, so unparsable text writes 0 to

@@ -146,7 +146,7 @@ namespace hart_tool
                     }
                     int pad;
                     int.TryParse(collectDlg.mCollectValue1, out pad);
-                    mfrCalib_p_PmV.Text = ((float)pad / (float)ZentaNia_Dev.pGain / 8388608.0f * ZentaNia_Dev.refMV).ToString("F3");
+                    mfrCalib_p_PmV.Text = AdcToMV(pad, ZentaNia_Dev.pGain).ToString("F3");
                 }
             }
         }
@@ -235,24 +235,13 @@ namespace hart_tool
         }
 
         /// <summary>
-        /// Takes the pressure AD of one point with Collect in mode 1, which also shows its mV. The
-        /// device is in calibration mode meanwhile (170 with mode 1, its output held at 4 mA) and
-        /// leaves it when the dialog closes (mode 0).
+        /// Takes the pressure AD of one point with Collect in mode 1, which also shows its mV.
         /// </summary>
         private void fastCalib_p_c_Click(object sender, EventArgs e)
         {
             int i = Array.IndexOf(fastCalib_pBtn, sender);
-            UpdataProgressBar(0);
-            if (!ZentaNia_Dev.HartCmd170(mHartUart, 1))
-            {
-                UpdataProgressBar(100);
-                MessageBox.Show(DevicePub.respErrString, MultiLanguage.GetLanguageStr("DLG_TIP"));
-                return;
-            }
             Collect collectDlg = new Collect(new DevicePub.HartCmdRead(ZentaNia_Dev.HartCmd172), mHartUart, "PAD:", "mV:", 1);
             collectDlg.ShowDialog();
-            ZentaNia_Dev.HartCmd170(mHartUart, 0);
-            UpdataProgressBar(100);
             if (collectDlg.bResult == true && int.TryParse(collectDlg.mCollectValue1, out mFastCalibPAd[i]))
             {
                 fastCalib_pmVBox[i].Text = collectDlg.mCollectValue2;
@@ -426,24 +415,14 @@ namespace hart_tool
         }
 
         /// <summary>
-        /// Range with the cutoff (the VL3051 version-1 126 carries it, the others read it with 146)
-        /// and the display settings (122).
+        /// Range with the cutoff, and the display settings (122).
         /// </summary>
         private void fastCalib_param_read_Click(object sender, EventArgs e)
         {
             skinTabCtrl.Enabled = false;
             ToolShow.Enabled = false;
             UpdataProgressBar(0);
-            bool success;
-            if (Common_Dev.devTypeID == DevicePub.DeviceType.VL3051 && Common_Dev.devVer == 1)
-            {
-                success = VL3051V1_Dev.HartCmd126(mHartUart);
-            }
-            else
-            {
-                success = ZentaNia_Dev.HartCmd126(mHartUart) && ZentaNia_Dev.HartCmd146(mHartUart);
-            }
-            if (!(success && ZentaNia_Dev.HartCmd122(mHartUart)))
+            if (!(ZentaNia_Range_Read() && ZentaNia_Dev.HartCmd122(mHartUart)))
             {
                 MessageBox.Show(DevicePub.respErrString, MultiLanguage.GetLanguageStr("DLG_TIP"));
             }

@@ -390,30 +390,13 @@ namespace hart_tool
             return (DevicePub.identifyID == DevicePub.MFR_ZENTANIA) ? cmds : cmds.Take(cmds.Length - 1).ToArray();
         }
 
-        /// <summary>
-        /// Runs the commands in turn and stops at the first failure, which is shown.
-        /// </summary>
-        private bool Clone_RunCmds(DevicePub.HartCmdRead[] cmds)
-        {
-            for (int i = 0; i < cmds.Length; i++)
-            {
-                UpdataProgressBar(i * 100 / cmds.Length);
-                if (!cmds[i](mHartUart))
-                {
-                    MessageBox.Show(DevicePub.respErrString, MultiLanguage.GetLanguageStr("DLG_TIP"));
-                    return false;
-                }
-            }
-            return true;
-        }
-
         // Each returns false when it failed, after telling the user why.
         private bool Clone_ReadFromDevice()
         {
             skinTabCtrl.Enabled = false;
             ToolShow.Enabled = false;
 
-            bool bResult = Clone_RunCmds(Clone_Cmds(false));
+            bool bResult = DoHartCmds(Clone_Cmds(false));
             if (bResult)
             {
                 Clone_Table().Rows.Clear();
@@ -447,7 +430,7 @@ namespace hart_tool
             skinTabCtrl.Enabled = false;
             ToolShow.Enabled = false;
 
-            bool bResult = Clone_RunCmds(Clone_Cmds(false));
+            bool bResult = DoHartCmds(Clone_Cmds(false));
             if (bResult)
             {
                 try
@@ -467,7 +450,7 @@ namespace hart_tool
                     MessageBox.Show(MultiLanguage.GetLanguageStr("ERR_NO_VALIDE_DATA"), MultiLanguage.GetLanguageStr("DLG_TIP"));
                 }
             }
-            bResult = bResult && Clone_RunCmds(Clone_Cmds(true));
+            bResult = bResult && DoHartCmds(Clone_Cmds(true));
 
             UpdataProgressBar(100);
             skinTabCtrl.Enabled = true;
@@ -604,8 +587,8 @@ namespace hart_tool
                 bResult = ZentaNia_Dev.HartCmd172(mHartUart);
                 if (bResult)
                 {
-                    pmV[i].Text = ((float)ZentaNia_Dev.senPresAdc / (float)ZentaNia_Dev.pGain / 8388608.0f * ZentaNia_Dev.refMV).ToString("F3");
-                    test_TmV.Text = ((float)ZentaNia_Dev.senTempAdc / 8388608.0f * ZentaNia_Dev.refMV).ToString("F3");
+                    pmV[i].Text = AdcToMV(ZentaNia_Dev.senPresAdc, ZentaNia_Dev.pGain).ToString("F3");
+                    test_TmV.Text = AdcToMV(ZentaNia_Dev.senTempAdc, 1).ToString("F3");
                 }
             }
 

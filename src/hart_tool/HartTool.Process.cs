@@ -100,11 +100,10 @@ namespace hart_tool
                 {
                     return false;
                 }
-                // Counts over 2^23 of the reference voltage, as in Collect; pressure also over its gain.
                 Process_ChartAppend(process_graphPAD, process_chartPAD_num, process_chartPAD_startTime, ZentaNia_Dev.senPresAdc);
                 Process_ChartAppend(process_graphTAD, process_chartTAD_num, process_chartTAD_startTime, ZentaNia_Dev.senTempAdc);
-                Process_ChartAppend(process_graphPmV, process_chartPmV_num, process_chartPmV_startTime, (float)ZentaNia_Dev.senPresAdc / (float)ZentaNia_Dev.pGain / 8388608.0f * ZentaNia_Dev.refMV);
-                Process_ChartAppend(process_graphTmV, process_chartTmV_num, process_chartTmV_startTime, (float)ZentaNia_Dev.senTempAdc / 8388608.0f * ZentaNia_Dev.refMV);
+                Process_ChartAppend(process_graphPmV, process_chartPmV_num, process_chartPmV_startTime, AdcToMV(ZentaNia_Dev.senPresAdc, ZentaNia_Dev.pGain));
+                Process_ChartAppend(process_graphTmV, process_chartTmV_num, process_chartTmV_startTime, AdcToMV(ZentaNia_Dev.senTempAdc, 1));
             }
             return true;
         }

@@ -13,12 +13,9 @@ namespace hart_tool
 
         public void Setting_Info_DeInit()
         {
-            // Leaving the page drops the unsaved edits, as on the other pages.
-            Common_Dev.tag[0] = Common_Dev.tag[1];
-            Common_Dev.date[0] = Common_Dev.date[1];
-            Common_Dev.message[0] = Common_Dev.message[1];
-            Common_Dev.description[0] = Common_Dev.description[1];
-            Common_Dev.longTag[0] = Common_Dev.longTag[1];
+            // Leaving the page drops the unsaved edits: the device-info base page's fields and the
+            // assembly and sensor numbers.
+            Common_DevInfo_Base_DeInit();
             Common_Dev.assemblyNO[0] = Common_Dev.assemblyNO[1];
             Common_Dev.sensorNO[0] = Common_Dev.sensorNO[1];
         }
@@ -50,26 +47,7 @@ namespace hart_tool
 
         public void Setting_Info_Read()
         {
-            DevicePub.HartCmdRead[] HartCmdReadArray =
-            {
-                new DevicePub.HartCmdRead(Common_Dev.HartCmd12),
-                new DevicePub.HartCmdRead(Common_Dev.HartCmd13),
-                new DevicePub.HartCmdRead(Common_Dev.HartCmd14),
-                new DevicePub.HartCmdRead(Common_Dev.HartCmd16),
-                new DevicePub.HartCmdRead(Common_Dev.HartCmd20),
-            };
-
-            int step = 100 / HartCmdReadArray.Length;
-            for (var i = 0; i < HartCmdReadArray.Length; i++)
-            {
-                UpdataProgressBar(i * step);
-                if (!HartCmdReadArray[i](mHartUart))
-                {
-                    MessageBox.Show(DevicePub.respErrString, MultiLanguage.GetLanguageStr("DLG_TIP"));
-                    break;
-                }
-            }
-
+            DoHartCmds(new DevicePub.HartCmdRead[] { Common_Dev.HartCmd12, Common_Dev.HartCmd13, Common_Dev.HartCmd14, Common_Dev.HartCmd16, Common_Dev.HartCmd20 });
             Setting_Info_Update();
             UpdataProgressBar(100);
         }

@@ -88,6 +88,46 @@ namespace hart_tool
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Runs the commands in turn with the progress bar and stops at the first failure, which is
+        /// shown.
+        /// </summary>
+        private bool DoHartCmds(DevicePub.HartCmdRead[] cmds)
+        {
+            for (int i = 0; i < cmds.Length; i++)
+            {
+                UpdataProgressBar(i * 100 / cmds.Length);
+                if (!cmds[i](mHartUart))
+                {
+                    MessageBox.Show(DevicePub.respErrString, MultiLanguage.GetLanguageStr("DLG_TIP"));
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the range and the cutoff that the range write (127) sends with it: a VL3051 of
+        /// device version 1 has the cutoff in its own 126, the others read it with 146.
+        /// </summary>
+        private bool ZentaNia_Range_Read()
+        {
+            if (Common_Dev.devTypeID == DevicePub.DeviceType.VL3051 && Common_Dev.devVer == 1)
+            {
+                return VL3051V1_Dev.HartCmd126(mHartUart);
+            }
+            return ZentaNia_Dev.HartCmd126(mHartUart) && ZentaNia_Dev.HartCmd146(mHartUart);
+        }
+
+        /// <summary>
+        /// The mV of an AD count of command 172, as Collect shows it: the count over 2^23 of the
+        /// reference voltage, over the gain (1 for the temperature signal).
+        /// </summary>
+        private static float AdcToMV(int adc, float gain)
+        {
+            return (float)adc / gain / 8388608.0f * ZentaNia_Dev.refMV;
+        }
+
         #region 设备信息
 
         /// <summary>

@@ -13,14 +13,6 @@ namespace NationalInstruments.UI
 
     public class AfterChangeNumericValueEventArgs : EventArgs
     {
-        public AfterChangeNumericValueEventArgs(double oldValue, double newValue)
-        {
-            OldValue = oldValue;
-            NewValue = newValue;
-        }
-
-        public double OldValue { get; }
-        public double NewValue { get; }
     }
 
     public enum FormatStringMode { Numeric, DateTime }
@@ -44,18 +36,18 @@ namespace NationalInstruments.UI
 
     public class FormatString
     {
+        private readonly FormatStringMode mode;
+        private readonly string format;
+
         public FormatString(FormatStringMode mode, string format)
         {
-            Mode = mode;
-            Format = format;
+            this.mode = mode;
+            this.format = format;
         }
-
-        public FormatStringMode Mode { get; }
-        public string Format { get; }
 
         internal string FormatDouble(double value)
         {
-            return Mode == FormatStringMode.Numeric ? value.ToString(Format) : value.ToString();
+            return mode == FormatStringMode.Numeric ? value.ToString(format) : value.ToString();
         }
     }
 
@@ -85,8 +77,8 @@ namespace NationalInstruments.UI
             Maximum = maximum;
         }
 
-        public double Minimum { get; set; }
-        public double Maximum { get; set; }
+        public double Minimum { get; }
+        public double Maximum { get; }
     }
 
     public class AnalogWaveformPlotOptions

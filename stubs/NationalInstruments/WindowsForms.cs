@@ -12,7 +12,6 @@ namespace NationalInstruments.UI.WindowsForms
     public class NumericEdit : NumericUpDown
     {
         private bool setting;
-        private double last;
         private NumericFormatMode formatMode;
 
         public NumericEdit()
@@ -41,11 +40,9 @@ namespace NationalInstruments.UI.WindowsForms
         protected override void OnValueChanged(EventArgs e)
         {
             base.OnValueChanged(e);
-            double old = last;
-            last = Value;
             if (!setting)
             {
-                AfterChangeValue?.Invoke(this, new AfterChangeNumericValueEventArgs(old, last));
+                AfterChangeValue?.Invoke(this, new AfterChangeNumericValueEventArgs());
             }
         }
     }
