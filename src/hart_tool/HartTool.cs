@@ -68,6 +68,8 @@ namespace hart_tool
             mHartUart = new Uart(serialPortHart);
             mRegister = new VLicense();
             ZentaNia_TempCalib_P_PreInit();
+            // The form opens on the factory page: its licence-gated ID edit starts hidden.
+            Factory_Cmd_Init();
         }
 
         /// <summary>
