@@ -62,6 +62,26 @@ public class ConnectTests
             Assert.Equal(MultiLanguage.GetLanguageStr("ERR_AUTH_FAILED"), h.Click("bar_auth")[1]);
             Assert.False(h.Get<VLicense>("mRegister").IsAuthorized());
             Assert.True(h.Get<TextBox>("devInfo_addr_longaddr").ReadOnly);
+
+            // Quick calibration: the sensor limits can't be edited and its write keeps them.
+            h.Enter("tabPage_fastCalib");
+            Assert.True(h.Get<TextBox>("fastCalib_URL").ReadOnly && h.Get<TextBox>("fastCalib_LRL").ReadOnly);
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd126));
+            float url = Common_Dev.URL[1], lrl = Common_Dev.LRL[1];
+            Assert.Empty(h.Click("fastCalib_param_read"));
+            Assert.Empty(h.Click("fastCalib_param_write"));
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd126));
+            Assert.Equal(new[] { url, lrl }, new[] { Common_Dev.URL[1], Common_Dev.LRL[1] });
+
+            // Test run: the board serial can't be edited and is not written; the run goes on.
+            h.Enter("tabPage_test");
+            Assert.True(h.Get<TextBox>("test_boardSN").ReadOnly);
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd130));
+            string boardSN = ZentaNia_Dev.boardSN[1];
+            h.Set("test_boardSN", "B0009", "test_lcdType", "1");
+            Assert.Empty(h.Click("test_btnStart"));
+            Assert.True(h.Send(ZentaNia_Dev.HartCmd130));
+            Assert.Equal(boardSN, ZentaNia_Dev.boardSN[1]);
         }
     }
 }

@@ -229,20 +229,17 @@ public class FactoryTests
     }
 
     [Fact]
-    public void TestRunWritesBoardSnAndLcdTypeAndReadsTheSignals()
+    public void TestRunWritesLcdTypeAndReadsTheSignals()
     {
         using (FormHarness h = new FormHarness("VL3051"))
         {
+            // Unregistered (as always here), the run writes no board serial: ConnectTests.
             h.Enter("tabPage_test");
-            h.Set("test_lcdType", "2");
             Assert.Equal(new[] { Tip }, h.Click("test_btnStart"));
 
-            h.Set("test_boardSN", "B0009");
+            h.Set("test_lcdType", "2");
             Assert.Empty(h.Click("test_btnStart"));
-            Assert.Equal("B0010", h.Value("test_boardSN"));
-            Assert.True(h.Send(ZentaNia_Dev.HartCmd130));
             Assert.True(h.Send(ZentaNia_Dev.HartCmd240));
-            Assert.Equal("B0009", ZentaNia_Dev.boardSN[0]);
             Assert.Equal(2, ZentaNia_Dev.lcdType[0]);
             // The stand-in's bridge gives 20 mV at 100 kPa and the pressure is about 40 kPa.
             Assert.InRange(double.Parse(h.Value("test_PmV2"), CultureInfo.InvariantCulture), 7.8, 8.2);

@@ -1,5 +1,6 @@
 // The settings page (tabPage_setting): its config and info sub-pages written through the form to the
 // device stand-in, then read back from it.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using FenvoVel;
@@ -54,6 +55,7 @@ public class SettingTests
             Assert.Equal("PT-101", h.Value("setting_info_tag"));
             h.Set("setting_info_tag", "FT-202", "setting_info_msg", "NEW MESSAGE", "setting_info_desc", "NEW DESC",
                 "setting_info_longtag", "my long tag", "setting_info_assemblyNo", "4242", "setting_info_sensorNO", "777");
+            h.Run(() => h.Get<DateTimePicker>("setting_info_date").Value = new DateTime(2024, 3, 5));
             Assert.Equal(Color.Yellow, h.Get<Control>("setting_info_sensorNO").BackColor);
 
             Assert.Empty(h.Click("setting_info_btnWrite"));
@@ -66,6 +68,7 @@ public class SettingTests
             Assert.Equal("my long tag", h.Value("setting_info_longtag"));
             Assert.Equal("4242", h.Value("setting_info_assemblyNo"));
             Assert.Equal("777", h.Value("setting_info_sensorNO"));
+            Assert.Equal(new DateTime(2024, 3, 5), h.Get<DateTimePicker>("setting_info_date").Value);
         }
     }
 }

@@ -34,6 +34,9 @@ public class TrimTests
             Assert.Equal(new[] { Ask, Done }, h.Click("trim_zero_btnPvZero", DialogResult.Yes));
             Assert.InRange(Read(h, false), -0.2, 0.2);
             Assert.InRange(h.Num("trim_zero_offset"), -40.6, -39.4);
+
+            Assert.Equal(new[] { Ask, Done }, h.Click("trim_zero_btnCancel", DialogResult.Yes));
+            Assert.Equal(0, h.Num("trim_zero_offset"));
         }
     }
 
@@ -54,16 +57,23 @@ public class TrimTests
             Assert.InRange(h.Num(page + "hiOffset"), 4.4, 5.6);
             if (model == "VL6100")
             {
-                // The master sensor (index 0) keeps its points.
+                // The master sensor (index 0) keeps its points, and clearing them leaves the slave's.
                 Assert.Equal(0, h.Num("trim_range_vl6100M_hiOffset"));
+                Assert.Equal(new[] { Ask, Done }, h.Click("trim_range_vl6100M_btnCancel", DialogResult.Yes));
+                Assert.InRange(h.Num(page + "hiOffset"), 4.4, 5.6);
             }
+            Assert.Equal(new[] { Ask, Done }, h.Click(page + "btnCancel", DialogResult.Yes));
+            Assert.Equal(new[] { 0f, 0f }, new[] { h.Num(page + "loOffset"), h.Num(page + "hiOffset") });
         }
     }
 
-    [Fact]
-    public void CurrentTrimFixes4mAAndSendsTheMeasuredCurrent()
+    // Another maker's device takes the universal trim (45) but has no offsets to show (165).
+    [Theory]
+    [InlineData("VL3051")]
+    [InlineData("OTHER")]
+    public void CurrentTrimFixes4mAAndSendsTheMeasuredCurrent(string model)
     {
-        using (FormHarness h = new FormHarness("VL3051"))
+        using (FormHarness h = new FormHarness(model))
         {
             h.Enter("tabPage_trim");
             h.Dialog = dialog =>
@@ -79,7 +89,16 @@ public class TrimTests
             h.Run(() => h.Get<ComboBox>("trim_ao_currentType").SelectedIndex = 0);
             Assert.Equal(new[] { Ask, Done }, h.Click("trim_ao_btnEnter", DialogResult.Yes));
             Assert.Equal(4f, Read(h, true));
-            Assert.Equal(-0.02f, h.Num("trim_ao_4offset"), 3);
+            if (model == "OTHER")
+            {
+                Assert.Equal("", h.Value("trim_ao_4offset"));
+            }
+            else
+            {
+                Assert.Equal(-0.02f, h.Num("trim_ao_4offset"), 3);
+                Assert.Equal(new[] { Ask, Done }, h.Click("trim_ao_btnCancel", DialogResult.Yes));
+                Assert.Equal(0, h.Num("trim_ao_4offset"));
+            }
 
             Assert.Empty(h.Click("trim_ao_btnExit"));
             Assert.NotEqual(4f, Read(h, true));

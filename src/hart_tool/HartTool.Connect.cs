@@ -296,6 +296,11 @@ namespace hart_tool
                 case "tabPage_var":
                     Process_Init();
                     break;
+                case "tabPage_fastCalib":
+                    // As on the range page, the sensor limits are edited only on this manufacturer's
+                    // devices when registered; otherwise 127 sends them as read.
+                    fastCalib_URL.ReadOnly = fastCalib_LRL.ReadOnly = !(DevicePub.identifyID == DevicePub.MFR_ZENTANIA && mRegister.IsAuthorized());
+                    break;
                 case "tabPage_tempCalib":
                     // The AO table is built once, so it survives leaving the page.
                     if (mDataTableA == null)
@@ -320,6 +325,10 @@ namespace hart_tool
                     Factory_Temp_Init();
                     Factory_Cmd_Init();
                     skinTabFactory_SelectedIndexChanged(sender, e);
+                    break;
+                case "tabPage_test":
+                    // As on the serial numbers page, only a registered tool writes the board serial.
+                    test_boardSN.ReadOnly = !mRegister.IsAuthorized();
                     break;
             }
 

@@ -550,13 +550,15 @@ namespace hart_tool
 
         /// <summary>
         /// Writes the board serial number (131, after 130 so the other serials go back unchanged)
-        /// and the LCD type (241, after 240 for the logo flag), then reads the signals three times
-        /// (172) in mV as the Collect dialog computes them. With auto increment, a passed board
-        /// leaves the next serial number in the box. An empty serial or LCD type sends nothing.
+        /// when registered, and the LCD type (241, after 240 for the logo flag), then reads the
+        /// signals three times (172) in mV as the Collect dialog computes them. With auto
+        /// increment, a passed board leaves the next serial number in the box. An empty serial (when
+        /// registered) or LCD type sends nothing.
         /// </summary>
         private void btn_testStart_Click(object sender, EventArgs e)
         {
-            if ((test_boardSN.Text == "") || (test_lcdType.SelectedIndex < 0))
+            bool bWriteSN = mRegister.IsAuthorized();
+            if ((bWriteSN && (test_boardSN.Text == "")) || (test_lcdType.SelectedIndex < 0))
             {
                 MessageBox.Show(MultiLanguage.GetLanguageStr("ERR_NO_VALIDE_DATA"), MultiLanguage.GetLanguageStr("DLG_TIP"));
                 return;
@@ -566,13 +568,14 @@ namespace hart_tool
             ToolShow.Enabled = false;
             UpdataProgressBar(0);
 
-            bool bResult = ZentaNia_Dev.HartCmd130(mHartUart);
-            if (bResult)
+            bool bResult = !bWriteSN || ZentaNia_Dev.HartCmd130(mHartUart);
+            if (bResult && bWriteSN)
             {
                 ZentaNia_Dev.boardSN[0] = test_boardSN.Text;
                 UpdataProgressBar(20);
-                bResult = ZentaNia_Dev.HartCmd131(mHartUart) && ZentaNia_Dev.HartCmd240(mHartUart);
+                bResult = ZentaNia_Dev.HartCmd131(mHartUart);
             }
+            bResult = bResult && ZentaNia_Dev.HartCmd240(mHartUart);
             if (bResult)
             {
                 ZentaNia_Dev.lcdType[0] = (byte)test_lcdType.SelectedIndex;

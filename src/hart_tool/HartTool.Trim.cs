@@ -58,7 +58,8 @@ namespace hart_tool
 
         /// <summary>
         /// VL6100 types answer 165 with both sensors' trim points, so they take their own layout;
-        /// the zero and current offsets land in the same fields either way.
+        /// the zero and current offsets land in the same fields either way. Only this manufacturer's
+        /// devices answer 165: the trim pages send it to no other device, whose offsets stay empty.
         /// </summary>
         private bool Trim_Cmd165()
         {
@@ -86,11 +87,19 @@ namespace hart_tool
         private bool Trim_Zero_Read()
         {
             trim_zero_offset.Text = "";
-            if (!Common_Dev.HartCmd1(mHartUart) || !Trim_Cmd165())
+            if (!Common_Dev.HartCmd1(mHartUart))
             {
                 return false;
             }
             trim_zero_offset_unit.Text = trim_zero_actual_unit.Text = Common_Dev.GetUintString(Common_Dev.pvUnit[0]);
+            if (DevicePub.identifyID != DevicePub.MFR_ZENTANIA)
+            {
+                return true;
+            }
+            if (!Trim_Cmd165())
+            {
+                return false;
+            }
             trim_zero_offset.Text = ZentaNia_Dev.zeroOffset.ToString("F3");
             return true;
         }
@@ -136,11 +145,19 @@ namespace hart_tool
         private bool Trim_Range_Read()
         {
             trim_range_loOffset.Text = trim_range_hiOffset.Text = "";
-            if (!Common_Dev.HartCmd1(mHartUart) || !ZentaNia_Dev.HartCmd165(mHartUart))
+            if (!Common_Dev.HartCmd1(mHartUart))
             {
                 return false;
             }
             trim_unit1.Text = trim_unit2.Text = trim_unit3.Text = trim_unit4.Text = Common_Dev.GetUintString(Common_Dev.pvUnit[0]);
+            if (DevicePub.identifyID != DevicePub.MFR_ZENTANIA)
+            {
+                return true;
+            }
+            if (!ZentaNia_Dev.HartCmd165(mHartUart))
+            {
+                return false;
+            }
             trim_range_loOffset.Text = ZentaNia_Dev.trimLoOffset.ToString("F3");
             trim_range_hiOffset.Text = ZentaNia_Dev.trimHiOffset.ToString("F3");
             return true;
@@ -265,6 +282,10 @@ namespace hart_tool
         private bool Trim_Ao_Read()
         {
             trim_ao_4offset.Text = trim_ao_20offset.Text = "";
+            if (DevicePub.identifyID != DevicePub.MFR_ZENTANIA)
+            {
+                return true;
+            }
             if (!Trim_Cmd165())
             {
                 return false;

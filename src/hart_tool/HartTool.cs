@@ -65,6 +65,7 @@ namespace hart_tool
             InitializeComponent();
 
             devInfo_base_date.ValueChanged += new EventHandler(devInfo_base_date_ValueChanged);
+            setting_info_date.ValueChanged += new EventHandler(devInfo_base_date_ValueChanged);
             mHartUart = new Uart(serialPortHart);
             mRegister = new VLicense();
             ZentaNia_TempCalib_P_PreInit();
@@ -496,9 +497,10 @@ namespace hart_tool
             devInfo_base_WriteProtect_UpdateColor();
         }
 
+        // The date of the device-info base page and of the settings information page.
         private void devInfo_base_date_ValueChanged(object sender, EventArgs e)
         {
-            Common_Dev.date[0] = devInfo_base_date.Value.ToString("yyyy-MM-dd");
+            Common_Dev.date[0] = ((DateTimePicker)sender).Value.ToString("yyyy-MM-dd");
         }
 
         private void devInfo_base_tag_UpdateColor()
