@@ -677,8 +677,9 @@ namespace FenvoVel
                     // device's count.
                     cfgChangeCnt = 0;
                     // Extended identity fields are read only for a revision above 5 with at least
-                    // 21 data bytes. Otherwise maxVarNum keeps its old value, which limits
-                    // HartCmd3.
+                    // 21 data bytes. Otherwise maxVarNum stays at the four dynamic variables,
+                    // which limits HartCmd3.
+                    maxVarNum = 4;
                     if (hartVer[0] > 5 && Hart.mHartFrame.byteCount >= 21)
                     {
                         maxVarNum = (byte)Hart.mHartFrame.data[13];
