@@ -25,9 +25,9 @@ namespace hart_tool
         {
             InitializeComponent();
 
-            // The shared abort flag is set before the polling thread starts and again on both
+            // The shared abort flag is cleared before the polling thread starts and set on both
             // exits.
-            FenvoVel.Hart.bAbortCmd = true;
+            FenvoVel.Hart.bAbortCmd = false;
 
             mHartCmd172 = cmd172;    //写进程使用"日志读取"命令,持续访问
             mEventType = eventType;
