@@ -69,13 +69,14 @@ namespace hart_tool
                 // the device.
                 for (index = 0; index < Calib.userCalibP.pNum[1]; index ++)
                 {
-                    if((preTxtBox[index].Text == "")||(actualTxtBox[index].Text == ""))
+                    if((preTxtBox[index].Text == "")||(actualTxtBox[index].Text == "")
+                        || !float.TryParse(preTxtBox[index].Text, out fValue) || !float.TryParse(actualTxtBox[index].Text, out fValue))
                     {
                         MessageBox.Show("[" + (index + 1) + "]" + MultiLanguage.GetLanguageStr("LINE_DLG_POINT_EMPTY"), MultiLanguage.GetLanguageStr("DLG_TIP"));
                         return;
                     }
-                    // TryParse leaves fValue at 0 on unparsable text, so a non-numeric entry is
-                    // stored as 0 rather than rejected. Both columns are entered in the current PV
+                    // A non-numeric entry is rejected by the check above, so both parses below
+                    // succeed. Both columns are entered in the current PV
                     // unit and converted to Pa before storage in row 1 of the calibration tables.
                     float.TryParse(preTxtBox[index].Text, out fValue);
                     Calib.userCalibP.press[1, index] = Common_Dev.HartUnitConvert(fValue, (int)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
