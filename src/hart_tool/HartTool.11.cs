@@ -137,7 +137,13 @@ namespace hart_tool
             {
                 // The value is limited to ushort, 0 to 65535.
                 ushort dac_value;
-                ushort.TryParse(factory_dac_fixed.Text, out dac_value);
+                if (!ushort.TryParse(factory_dac_fixed.Text, out dac_value))
+                {
+                    UpdataProgressBar(100);
+                    MessageBox.Show("输入数值无效", MultiLanguage.GetLanguageStr("DLG_TIP"));
+                    factory_dac_btnWrite.Enabled = true;
+                    return;
+                }
 
                 UpdataProgressBar(50);
                 if (!ZentaNia_Dev.HartCmd175(mHartUart, dac_value))
@@ -585,7 +591,13 @@ namespace hart_tool
             factory_temp_btnWrite.Enabled = false;
             UpdataProgressBar(0);
 
-            float.TryParse(factory_temp_actual.Text, out temp_actual);
+            if (!float.TryParse(factory_temp_actual.Text, out temp_actual))
+            {
+                UpdataProgressBar(100);
+                MessageBox.Show("输入数值无效", MultiLanguage.GetLanguageStr("DLG_TIP"));
+                factory_temp_btnWrite.Enabled = true;
+                return;
+            }
             UpdataProgressBar(40);
 
             if (VL131_Dev.HartCmd132(mHartUart, temp_actual))
@@ -636,7 +648,11 @@ namespace hart_tool
                 return;
             }
 
-            float.TryParse(factory_temp_coeff.Text, out coeff);
+            if (!float.TryParse(factory_temp_coeff.Text, out coeff))
+            {
+                MessageBox.Show("输入数值无效", MultiLanguage.GetLanguageStr("DLG_TIP"));
+                return;
+            }
             factory_temp_btnWriteCoeff.Enabled = false;
             UpdataProgressBar(0);
 
