@@ -112,9 +112,13 @@ namespace hart_tool
                         return;
                     }
                     float tmp = 0;
-                    // A text that fails to parse leaves tmp at 0 and is written as 0, since the
-                    // result of TryParse is not checked here.
-                    float.TryParse(beginPoint[i].Text, out tmp);
+                    // A text that fails to parse stops the whole write before anything is sent to
+                    // the device.
+                    if (float.TryParse(beginPoint[i].Text, out tmp) == false)
+                    {
+                        MessageBox.Show("[" + (i + 1) + "]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"), MultiLanguage.GetLanguageStr("DLG_TIP"));
+                        return;
+                    }
                     // Temperature models store points in degrees Celsius and all others in
                     // pascals, converted from the unit currently shown for PV, so the table on the
                     // device is in a fixed unit whatever the display unit.
@@ -129,9 +133,12 @@ namespace hart_tool
                             Common_Dev.HartUnitConvert(tmp, (int)Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
                     }
 
-                    // The same tmp is reused; a failed parse here writes 0 rather than the
-                    // previous value because TryParse sets its out argument to 0 on failure.
-                    float.TryParse(endPoint[i].Text, out tmp);
+                    // The same tmp is reused; a failed parse here also stops the write.
+                    if (float.TryParse(endPoint[i].Text, out tmp) == false)
+                    {
+                        MessageBox.Show("[" + (i + 1) + "]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"), MultiLanguage.GetLanguageStr("DLG_TIP"));
+                        return;
+                    }
                     if (Common_Dev.devTypeID == DevicePub.DeviceType.VL3051T || Common_Dev.devTypeID == DevicePub.DeviceType.VL2088HT)
                     {
                         Calib.userCalibP.collect[0, i] =
