@@ -287,11 +287,19 @@ namespace hart_tool
                             MultiLanguage.GetLanguageStr("DLG_TIP"));
                         return;
                     }
-                    float.TryParse(userCalib_pressValue[i].Text, out tmpValue);
+                    if (!float.TryParse(userCalib_pressValue[i].Text, out tmpValue)) {
+                        MessageBox.Show("[" + (i + 1) + "]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"),
+                            MultiLanguage.GetLanguageStr("DLG_TIP"));
+                        return;
+                    }
                     // Values typed in the PV unit are converted to Pa, the unit the stored points
                     // are kept in.
                     Calib.userCalibP.press[0, i] = HartUnitConvert(tmpValue, Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
-                    float.TryParse(userCalib_pollValue[i].Text, out tmpValue);
+                    if (!float.TryParse(userCalib_pollValue[i].Text, out tmpValue)) {
+                        MessageBox.Show("[" + (i + 1) + "]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"),
+                            MultiLanguage.GetLanguageStr("DLG_TIP"));
+                        return;
+                    }
                     Calib.userCalibP.collect[0, i] = HartUnitConvert(tmpValue, Common_Dev.pvUnit[0], Common_Dev.HartUnit.UNIT_Pa);
                 }
                 skinTabCtrl.Enabled = false;
