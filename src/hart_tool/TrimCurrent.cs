@@ -23,12 +23,11 @@ namespace hart_tool
 
         private void trim_btnConfirm_Click(object sender, EventArgs e)
         {
-            if (trim_realCurrent.Text == "") 
+            // Unparseable text keeps the dialog open, as an empty one does.
+            if (trim_realCurrent.Text == "" || !float.TryParse(trim_realCurrent.Text, out fRealCurrent))
                 MessageBox.Show("请输入实际电流值", FenvoVel.MultiLanguage.GetLanguageStr("DLG_TIP"));
             else
             {
-                // Unparseable text leaves fRealCurrent at 0.
-                float.TryParse(trim_realCurrent.Text, out fRealCurrent);
                 bResult = true;
                 Close();
             }
