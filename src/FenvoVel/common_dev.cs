@@ -678,8 +678,9 @@ namespace FenvoVel
                     // do not keep a stale count.
                     cfgChangeCnt = 0;
                     // The extended identity fields are read only when the HART revision is above 5
-                    // and the reply holds at least 21 bytes. Otherwise maxVarNum keeps its
-                    // previous value.
+                    // and the reply holds at least 21 bytes. Otherwise maxVarNum stays at the four
+                    // dynamic variables.
+                    maxVarNum = 4;
                     if (hartVer[0] > 5 && Hart.mHartFrame.byteCount >= 21)
                     {
                         // Bytes 1..2 are read again as a 16-bit expanded device type, overlapping
@@ -759,8 +760,8 @@ namespace FenvoVel
                 // SV at byte 9.
                 AO = Hart.HART_PickFloat(Hart.mHartFrame.data, itemp);
                 itemp += 4;
-                // The number of variables is limited by maxVarNum from command 0. If that is 0 (a
-                // pre-revision-6 device, or command 0 not yet run), only AO is updated.
+                // The number of variables is limited by maxVarNum from command 0. If that is 0
+                // (command 0 not yet run), only AO is updated.
                 if (ivarNum < maxVarNum)
                 {
                     pvUnit[0] = pvUnit[1] = Hart.mHartFrame.data[itemp++];
