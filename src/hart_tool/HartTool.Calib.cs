@@ -375,8 +375,7 @@ namespace hart_tool
             }
             for (int i = 0; i < pointNum; i++)
             {
-                float.TryParse(fastCalib_aBox[i].Text, out Calib.TempCompA.setVal[i]);
-                if (!float.TryParse(fastCalib_aRealBox[i].Text, out Calib.TempCompA.realVal[0, i]))
+                if (!float.TryParse(fastCalib_aBox[i].Text, out Calib.TempCompA.setVal[i]) || !float.TryParse(fastCalib_aRealBox[i].Text, out Calib.TempCompA.realVal[0, i]))
                 {
                     fastCalib_aRealBox[i].Focus();
                     MessageBox.Show("[" + (i + 1) + "]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR"), MultiLanguage.GetLanguageStr("DLG_TIP"));

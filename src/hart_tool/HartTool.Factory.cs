@@ -273,7 +273,11 @@ namespace hart_tool
                 return;
             }
 
-            float.TryParse(factory_cmd_fixedPress.Text, out press);
+            if (!float.TryParse(factory_cmd_fixedPress.Text, out press))
+            {
+                MessageBox.Show("输入数值无效", MultiLanguage.GetLanguageStr("DLG_TIP"));
+                return;
+            }
             Factory_Cmd_FixPress(1, press);
         }
 
