@@ -137,7 +137,7 @@ public class CalibTests
     }
 
     [Fact]
-    public void UserPressurePointsAreCollectedWrittenAndReadBackAnEmptyOneRefused()
+    public void UserPressurePointsAreCollectedWrittenAndReadBackAnEmptyOrNonNumericOneRefused()
     {
         using (FormHarness h = new FormHarness("VL3051"))
         {
@@ -154,6 +154,9 @@ public class CalibTests
 
             h.Click("userCalib_btnGet2");
             Assert.Equal(new[] { true, true }, stopped);
+            h.Set("userCalib_press1", "abc");
+            Assert.Equal(new[] { "[1]" + MultiLanguage.GetLanguageStr("TEMP_COMP_VALUE_ERROR") }, h.Click("userCalib_btnWrite"));
+            h.Set("userCalib_press1", "0");
             Assert.Equal(new[] { UserDone }, h.Click("userCalib_btnWrite"));
             h.Set("userCalib_PV1", "", "userCalib_press2", "");
             Assert.Empty(h.Click("userCalib_btnRead"));
